@@ -1,0 +1,17 @@
+using System;
+using Pchp.Core;
+namespace cf
+{
+    [Script("vendor/sop/crypto-types/lib/CryptoTypes/Asymmetric/PublicKeyInfo.php", 636941252310000000L)]
+    public abstract class PublicKeyInfo_php
+    {
+        public static long azr(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        {
+            ctx.OnInclude<PublicKeyInfo_php>();
+            
+            ctx.DeclareType<global::Sop.CryptoTypes.Asymmetric.PublicKeyInfo>();
+            return 1;
+        }
+        public static PhpValue azs(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => azr(ctx, locals, @this, _);
+    }
+}

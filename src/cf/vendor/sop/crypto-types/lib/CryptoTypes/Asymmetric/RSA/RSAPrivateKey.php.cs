@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.CompilerServices;
+using Pchp.Core;
+using Pchp.Core.Dynamic;
+using Pchp.Core.Reflection;
+using Pchp.Core.Utilities;
+namespace ci
+{
+    [Script("vendor/sop/crypto-types/lib/CryptoTypes/Asymmetric/RSA/RSAPrivateKey.php", 636941252310000000L)]
+    public abstract class RSAPrivateKey_php
+    {
+        internal static readonly RoutineInfo azt;
+        private static readonly CallSite<Func<CallSite, PhpValue, Context, CallerTypeParam, PhpValue>> numberSite;
+        private static readonly CallSite<Func<CallSite, PhpValue, Context, CallerTypeParam, PhpValue>> asIntegerSite;
+        private static readonly CallSite<ew<CallSite, PhpValue, Context, CallerTypeParam, PhpValue, PhpValue>> atSite;
+
+        static RSAPrivateKey_php()
+        {
+            atSite = CallSite<ew<CallSite, PhpValue, Context, CallerTypeParam, PhpValue, PhpValue>>.Create(BinderFactory.InstanceFunction("at", Helpers.EmptyRuntimeTypeHandle, typeof(PhpValue).TypeHandle));
+            asIntegerSite = CallSite<Func<CallSite, PhpValue, Context, CallerTypeParam, PhpValue>>.Create(BinderFactory.InstanceFunction("asInteger", Helpers.EmptyRuntimeTypeHandle, typeof(PhpValue).TypeHandle));
+            numberSite = CallSite<Func<CallSite, PhpValue, Context, CallerTypeParam, PhpValue>>.Create(BinderFactory.InstanceFunction("number", Helpers.EmptyRuntimeTypeHandle, typeof(PhpValue).TypeHandle));
+            azt = Operators.AnonymousRoutine("anonymous@function", typeof(RSAPrivateKey_php)!.GetMethod("azy", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Pchp.Core.Closure), typeof(PhpValue), typeof(PhpValue) }, null)!.MethodHandle);
+        }
+
+        public static long azx(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        {
+            ctx.OnInclude<RSAPrivateKey_php>();
+            
+            ctx.ExpectTypeDeclared<global::Sop.CryptoTypes.Asymmetric.PrivateKey>();
+            ctx.DeclareType<global::Sop.CryptoTypes.Asymmetric.RSA.RSAPrivateKey>();
+            return 1;
+        }
+
+        private static PhpValue azy(Pchp.Core.Closure closure, PhpValue seq, PhpValue idx)
+        {
+            Operators.PassValue(ref seq);
+            Operators.PassValue(ref idx);
+            var element = atSite.Target.Invoke(atSite, seq, Operators.Context(closure), new CallerTypeParam(Operators.Scope(closure)), ref idx);
+            var integer = asIntegerSite.Target.Invoke(asIntegerSite, element, Operators.Context(closure), new CallerTypeParam(Operators.Scope(closure)));
+            return numberSite.Target.Invoke(numberSite, integer, Operators.Context(closure), new CallerTypeParam(Operators.Scope(closure)));
+        }
+
+        public static PhpValue azz(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => azx(ctx, locals, @this, _);
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Pchp.Core;
+namespace ci
+{
+    [Script("vendor/sop/crypto-types/lib/CryptoTypes/Asymmetric/RSA/RSAPublicKey.php", 636941252310000000L)]
+    public abstract class RSAPublicKey_php
+    {
+        public static long baa(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        {
+            ctx.OnInclude<RSAPublicKey_php>();
+            
+            ctx.ExpectTypeDeclared<global::Sop.CryptoTypes.Asymmetric.PublicKey>();
+            ctx.DeclareType<global::Sop.CryptoTypes.Asymmetric.RSA.RSAPublicKey>();
+            return 1;
+        }
+        public static PhpValue bab(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => baa(ctx, locals, @this, _);
+    }
+}

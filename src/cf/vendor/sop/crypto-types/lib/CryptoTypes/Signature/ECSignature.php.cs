@@ -1,0 +1,18 @@
+using System;
+using Pchp.Core;
+namespace cj
+{
+    [Script("vendor/sop/crypto-types/lib/CryptoTypes/Signature/ECSignature.php", 636941252310000000L)]
+    public abstract class ECSignature_php
+    {
+        public static long bac(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        {
+            ctx.OnInclude<ECSignature_php>();
+            
+            ctx.ExpectTypeDeclared<global::Sop.CryptoTypes.Signature.Signature>();
+            ctx.DeclareType<global::Sop.CryptoTypes.Signature.ECSignature>();
+            return 1;
+        }
+        public static PhpValue bad(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bac(ctx, locals, @this, _);
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Pchp.Core;
+namespace cj
+{
+    [Script("vendor/sop/crypto-types/lib/CryptoTypes/Signature/GenericSignature.php", 636941252310000000L)]
+    public abstract class GenericSignature_php
+    {
+        public static long bae(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        {
+            ctx.OnInclude<GenericSignature_php>();
+            
+            ctx.ExpectTypeDeclared<global::Sop.CryptoTypes.Signature.Signature>();
+            ctx.DeclareType<global::Sop.CryptoTypes.Signature.GenericSignature>();
+            return 1;
+        }
+        public static PhpValue baf(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bae(ctx, locals, @this, _);
+    }
+}

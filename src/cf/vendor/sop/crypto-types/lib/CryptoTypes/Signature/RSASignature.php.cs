@@ -1,0 +1,18 @@
+using System;
+using Pchp.Core;
+namespace cj
+{
+    [Script("vendor/sop/crypto-types/lib/CryptoTypes/Signature/RSASignature.php", 636941252310000000L)]
+    public abstract class RSASignature_php
+    {
+        public static long bag(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        {
+            ctx.OnInclude<RSASignature_php>();
+            
+            ctx.ExpectTypeDeclared<global::Sop.CryptoTypes.Signature.Signature>();
+            ctx.DeclareType<global::Sop.CryptoTypes.Signature.RSASignature>();
+            return 1;
+        }
+        public static PhpValue bah(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bag(ctx, locals, @this, _);
+    }
+}

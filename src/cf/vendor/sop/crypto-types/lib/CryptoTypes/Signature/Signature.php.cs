@@ -1,0 +1,17 @@
+using System;
+using Pchp.Core;
+namespace cj
+{
+    [Script("vendor/sop/crypto-types/lib/CryptoTypes/Signature/Signature.php", 636941252310000000L)]
+    public abstract class Signature_php
+    {
+        public static long bai(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        {
+            ctx.OnInclude<Signature_php>();
+            
+            ctx.DeclareType<global::Sop.CryptoTypes.Signature.Signature>();
+            return 1;
+        }
+        public static PhpValue baj(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bai(ctx, locals, @this, _);
+    }
+}

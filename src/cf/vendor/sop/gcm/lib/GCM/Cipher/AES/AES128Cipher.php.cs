@@ -1,0 +1,18 @@
+using System;
+using Pchp.Core;
+namespace cm
+{
+    [Script("vendor/sop/gcm/lib/GCM/Cipher/AES/AES128Cipher.php", 636942046530000000L)]
+    public abstract class AES128Cipher_php
+    {
+        public static long bam(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        {
+            ctx.OnInclude<AES128Cipher_php>();
+            
+            ctx.ExpectTypeDeclared<global::Sop.GCM.Cipher.AES.AESCipher>();
+            ctx.DeclareType<global::Sop.GCM.Cipher.AES.AES128Cipher>();
+            return 1;
+        }
+        public static PhpValue ban(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bam(ctx, locals, @this, _);
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Pchp.Core;
+namespace cm
+{
+    [Script("vendor/sop/gcm/lib/GCM/Cipher/AES/AES256Cipher.php", 636942046530000000L)]
+    public abstract class AES256Cipher_php
+    {
+        public static long baq(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        {
+            ctx.OnInclude<AES256Cipher_php>();
+            
+            ctx.ExpectTypeDeclared<global::Sop.GCM.Cipher.AES.AESCipher>();
+            ctx.DeclareType<global::Sop.GCM.Cipher.AES.AES256Cipher>();
+            return 1;
+        }
+        public static PhpValue bar(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => baq(ctx, locals, @this, _);
+    }
+}

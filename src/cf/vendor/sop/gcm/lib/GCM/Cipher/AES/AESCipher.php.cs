@@ -1,0 +1,18 @@
+using System;
+using Pchp.Core;
+namespace cm
+{
+    [Script("vendor/sop/gcm/lib/GCM/Cipher/AES/AESCipher.php", 636942046530000000L)]
+    public abstract class AESCipher_php
+    {
+        public static long bas(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        {
+            ctx.OnInclude<AESCipher_php>();
+            
+            ctx.ExpectTypeDeclared<global::Sop.GCM.Cipher.Cipher>();
+            ctx.DeclareType<global::Sop.GCM.Cipher.AES.AESCipher>();
+            return 1;
+        }
+        public static PhpValue bat(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bas(ctx, locals, @this, _);
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using Pchp.Core;
+namespace cq
+{
+    [Script("vendor/sop/jwx/lib/JWX/JWE/CompressionAlgorithm.php", 637683226590000000L)]
+    public abstract class CompressionAlgorithm_php
+    {
+        public static long bbk(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        {
+            ctx.OnInclude<CompressionAlgorithm_php>();
+            
+            ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Parameter.CompressionAlgorithmParameterValue>();
+            ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Header.HeaderParameters>();
+            ctx.DeclareType<global::Sop.JWX.JWE.CompressionAlgorithm>();
+            return 1;
+        }
+        public static PhpValue bbl(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bbk(ctx, locals, @this, _);
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Pchp.Core;
+namespace cr
+{
+    [Script("vendor/sop/jwx/lib/JWX/JWE/CompressionAlgorithm/DeflateAlgorithm.php", 637683226590000000L)]
+    public abstract class DeflateAlgorithm_php
+    {
+        public static long bbo(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        {
+            ctx.OnInclude<DeflateAlgorithm_php>();
+            
+            ctx.ExpectTypeDeclared<global::Sop.JWX.JWE.CompressionAlgorithm>();
+            ctx.DeclareType<global::Sop.JWX.JWE.CompressionAlgorithm.DeflateAlgorithm>();
+            return 1;
+        }
+        public static PhpValue bbp(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bbo(ctx, locals, @this, _);
+    }
+}

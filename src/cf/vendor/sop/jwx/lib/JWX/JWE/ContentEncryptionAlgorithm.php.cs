@@ -1,0 +1,19 @@
+using System;
+using Pchp.Core;
+namespace cq
+{
+    [Script("vendor/sop/jwx/lib/JWX/JWE/ContentEncryptionAlgorithm.php", 637683226590000000L)]
+    public abstract class ContentEncryptionAlgorithm_php
+    {
+        public static long bbq(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        {
+            ctx.OnInclude<ContentEncryptionAlgorithm_php>();
+            
+            ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Parameter.EncryptionAlgorithmParameterValue>();
+            ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Header.HeaderParameters>();
+            ctx.DeclareType<global::Sop.JWX.JWE.ContentEncryptionAlgorithm>();
+            return 1;
+        }
+        public static PhpValue bbr(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bbq(ctx, locals, @this, _);
+    }
+}

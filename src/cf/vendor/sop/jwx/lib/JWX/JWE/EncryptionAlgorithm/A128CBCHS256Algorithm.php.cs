@@ -1,0 +1,18 @@
+using System;
+using Pchp.Core;
+namespace cs
+{
+    [Script("vendor/sop/jwx/lib/JWX/JWE/EncryptionAlgorithm/A128CBCHS256Algorithm.php", 637683226590000000L)]
+    public abstract class A128CBCHS256Algorithm_php
+    {
+        public static long bbs(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        {
+            ctx.OnInclude<A128CBCHS256Algorithm_php>();
+            
+            ctx.ExpectTypeDeclared<global::Sop.JWX.JWE.EncryptionAlgorithm.AESCBCAlgorithm>();
+            ctx.DeclareType<global::Sop.JWX.JWE.EncryptionAlgorithm.A128CBCHS256Algorithm>();
+            return 1;
+        }
+        public static PhpValue bbt(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bbs(ctx, locals, @this, _);
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using Pchp.Core;
+using Pchp.Core.Utilities;
+
+namespace Scripts.Image
+{
+	#region SvgImageBackEnd_php
+
+	/// <summary>
+	/// Back-end rendering a QR Code to SVG format.
+	/// </summary>
+	[global::Pchp.Core.Script(@"vendor/bacon/bacon-qr-code/src/Renderer/Image/SvgImageBackEnd.php", 637828201560000000L)]
+	public abstract class SvgImageBackEnd_php
+	{
+		#region includeonce
+
+		/// <summary>
+		/// <c>include_once</c> operation implementation.
+		/// </summary>
+		public static long Main(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle self)
+		{
+			ctx.OnInclude<SvgImageBackEnd_php>();
+			ctx.ExpectTypeDeclared<global::BaconQrCode.Renderer.Image.ImageBackEndInterface>();
+			ctx.DeclareType<global::BaconQrCode.Renderer.Image.SvgImageBackEnd>();
+
+			return 1;
+		}
+
+		/// <summary>
+		/// Just an alias of <c>includeonce</c> used when the result is not important.
+		/// </summary>
+		public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle self) => Main(ctx, locals, @this, self);
+
+		#endregion
+	}
+
+	#endregion
+}

@@ -1,0 +1,21 @@
+namespace br
+{
+    #region vendor\sop\asn1\lib\ASN1\Type\BaseString.php
+
+    [global::Pchp.Core.ScriptAttribute("vendor/sop/asn1/lib/ASN1/Type/BaseString.php", 637806785310000000L)]
+    public abstract class BaseString_php
+    {
+        public static long aqm(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) /* BaseString*/
+        {
+            @C.OnInclude<BaseString_php>();
+            @C.ExpectTypeDeclared<global::Sop.ASN1.Element>();
+            @C.ExpectTypeDeclared<global::Sop.ASN1.Type.StringType>();
+            @C.DeclareType<global::Sop.ASN1.Type.BaseString>();
+            return 1L;
+        }
+
+        public static global::Pchp.Core.PhpValue aqn(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => /* BaseString*/ aqm(@C, @__SESSION, @this, @static);
+    }
+
+    #endregion
+}

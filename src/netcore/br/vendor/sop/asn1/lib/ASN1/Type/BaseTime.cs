@@ -1,0 +1,21 @@
+namespace br
+{
+    #region vendor\sop\asn1\lib\ASN1\Type\BaseTime.php
+
+    [global::Pchp.Core.ScriptAttribute("vendor/sop/asn1/lib/ASN1/Type/BaseTime.php", 637806785310000000L)]
+    public abstract class BaseTime_php
+    {
+        public static long aqo(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) /* BaseTime*/
+        {
+            @C.OnInclude<BaseTime_php>();
+            @C.ExpectTypeDeclared<global::Sop.ASN1.Element>();
+            @C.ExpectTypeDeclared<global::Sop.ASN1.Type.TimeType>();
+            @C.DeclareType<global::Sop.ASN1.Type.BaseTime>();
+            return 1L;
+        }
+
+        public static global::Pchp.Core.PhpValue aqp(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => /* BaseTime*/ aqo(@C, @__SESSION, @this, @static);
+    }
+
+    #endregion
+}

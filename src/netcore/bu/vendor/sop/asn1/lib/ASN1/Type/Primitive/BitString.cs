@@ -1,0 +1,24 @@
+using Pchp.Core.Reflection;
+
+namespace bu
+{
+    #region vendor\sop\asn1\lib\ASN1\Type\Primitive\BitString.php
+
+    [global::Pchp.Core.ScriptAttribute("vendor/sop/asn1/lib/ASN1/Type/Primitive/BitString.php", 637806785310000000L)]
+    public abstract class BitString_php
+    {
+        public static long arb(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) /* BitString*/
+        {
+            @C.OnInclude<BitString_php>();
+            @C.ExpectTypeDeclared<global::Sop.ASN1.Type.BaseString>();
+            @C.ExpectTypeDeclared(typeof(global::Sop.ASN1.Type.UniversalClass<>).TypeHandle.GetPhpTypeInfo());
+            @C.ExpectTypeDeclared(typeof(global::Sop.ASN1.Type.PrimitiveType<>).TypeHandle.GetPhpTypeInfo());
+            @C.DeclareType<global::Sop.ASN1.Type.Primitive.BitString>();
+            return 1L;
+        }
+
+        public static global::Pchp.Core.PhpValue arc(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => /* BitString*/ arb(@C, @__SESSION, @this, @static);
+    }
+
+    #endregion
+}

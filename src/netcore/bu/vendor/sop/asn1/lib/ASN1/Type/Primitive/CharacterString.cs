@@ -1,0 +1,23 @@
+using Pchp.Core.Reflection;
+
+namespace bu
+{
+    #region vendor\sop\asn1\lib\ASN1\Type\Primitive\CharacterString.php
+
+    [global::Pchp.Core.ScriptAttribute("vendor/sop/asn1/lib/ASN1/Type/Primitive/CharacterString.php", 637806785310000000L)]
+    public abstract class CharacterString_php
+    {
+        public static long ari(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) /* CharacterString*/
+        {
+            @C.OnInclude<CharacterString_php>();
+            @C.ExpectTypeDeclared<global::Sop.ASN1.Type.PrimitiveString>();
+            @C.ExpectTypeDeclared(typeof(global::Sop.ASN1.Type.UniversalClass<>).TypeHandle.GetPhpTypeInfo());
+            @C.DeclareType<global::Sop.ASN1.Type.Primitive.CharacterString>();
+            return 1L;
+        }
+
+        public static global::Pchp.Core.PhpValue arj(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => /* CharacterString*/ ari(@C, @__SESSION, @this, @static);
+    }
+
+    #endregion
+}

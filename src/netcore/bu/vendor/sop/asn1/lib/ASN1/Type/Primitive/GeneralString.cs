@@ -1,0 +1,23 @@
+using Pchp.Core.Reflection;
+
+namespace bu
+{
+    #region vendor\sop\asn1\lib\ASN1\Type\Primitive\GeneralString.php
+
+    [global::Pchp.Core.ScriptAttribute("vendor/sop/asn1/lib/ASN1/Type/Primitive/GeneralString.php", 637806785310000000L)]
+    public abstract class GeneralString_php
+    {
+        public static long arq(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) /* GeneralString*/
+        {
+            @C.OnInclude<GeneralString_php>();
+            @C.ExpectTypeDeclared<global::Sop.ASN1.Type.PrimitiveString>();
+            @C.ExpectTypeDeclared(typeof(global::Sop.ASN1.Type.UniversalClass<>).TypeHandle.GetPhpTypeInfo());
+            @C.DeclareType<global::Sop.ASN1.Type.Primitive.GeneralString>();
+            return 1L;
+        }
+
+        public static global::Pchp.Core.PhpValue arr(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => /* GeneralString*/ arq(@C, @__SESSION, @this, @static);
+    }
+
+    #endregion
+}

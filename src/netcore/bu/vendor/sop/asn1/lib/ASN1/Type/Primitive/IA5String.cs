@@ -1,0 +1,23 @@
+using Pchp.Core.Reflection;
+
+namespace bu
+{
+    #region vendor\sop\asn1\lib\ASN1\Type\Primitive\IA5String.php
+
+    [global::Pchp.Core.ScriptAttribute("vendor/sop/asn1/lib/ASN1/Type/Primitive/IA5String.php", 637806785310000000L)]
+    public abstract class IA5String_php
+    {
+        public static long aru(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) /* IA5String*/
+        {
+            @C.OnInclude<IA5String_php>();
+            @C.ExpectTypeDeclared<global::Sop.ASN1.Type.PrimitiveString>();
+            @C.ExpectTypeDeclared(typeof(global::Sop.ASN1.Type.UniversalClass<>).TypeHandle.GetPhpTypeInfo());
+            @C.DeclareType<global::Sop.ASN1.Type.Primitive.IA5String>();
+            return 1L;
+        }
+
+        public static global::Pchp.Core.PhpValue arv(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => /* IA5String*/ aru(@C, @__SESSION, @this, @static);
+    }
+
+    #endregion
+}

@@ -1,0 +1,24 @@
+using Pchp.Core.Reflection;
+
+namespace bu
+{
+    #region vendor\sop\asn1\lib\ASN1\Type\Primitive\Integer.php
+
+    [global::Pchp.Core.ScriptAttribute("vendor/sop/asn1/lib/ASN1/Type/Primitive/Integer.php", 637806785310000000L)]
+    public abstract class Integer_php
+    {
+        public static long arw(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) /* Integer*/
+        {
+            @C.OnInclude<Integer_php>();
+            @C.ExpectTypeDeclared<global::Sop.ASN1.Element>();
+            @C.ExpectTypeDeclared(typeof(global::Sop.ASN1.Type.UniversalClass<>).TypeHandle.GetPhpTypeInfo());
+            @C.ExpectTypeDeclared(typeof(global::Sop.ASN1.Type.PrimitiveType<>).TypeHandle.GetPhpTypeInfo());
+            @C.DeclareType<global::Sop.ASN1.Type.Primitive.Integer>();
+            return 1L;
+        }
+
+        public static global::Pchp.Core.PhpValue arx(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => /* Integer*/ arw(@C, @__SESSION, @this, @static);
+    }
+
+    #endregion
+}

@@ -1,0 +1,23 @@
+using Pchp.Core.Reflection;
+
+namespace bu
+{
+    #region vendor\sop\asn1\lib\ASN1\Type\Primitive\NumericString.php
+
+    [global::Pchp.Core.ScriptAttribute("vendor/sop/asn1/lib/ASN1/Type/Primitive/NumericString.php", 637806785310000000L)]
+    public abstract class NumericString_php
+    {
+        public static long asa(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) /* NumericString*/
+        {
+            @C.OnInclude<NumericString_php>();
+            @C.ExpectTypeDeclared<global::Sop.ASN1.Type.PrimitiveString>();
+            @C.ExpectTypeDeclared(typeof(global::Sop.ASN1.Type.UniversalClass<>).TypeHandle.GetPhpTypeInfo());
+            @C.DeclareType<global::Sop.ASN1.Type.Primitive.NumericString>();
+            return 1L;
+        }
+
+        public static global::Pchp.Core.PhpValue asb(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => /* NumericString*/ asa(@C, @__SESSION, @this, @static);
+    }
+
+    #endregion
+}

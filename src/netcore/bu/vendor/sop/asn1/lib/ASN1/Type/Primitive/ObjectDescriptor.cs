@@ -1,0 +1,23 @@
+using Pchp.Core.Reflection;
+
+namespace bu
+{
+    #region vendor\sop\asn1\lib\ASN1\Type\Primitive\ObjectDescriptor.php
+
+    [global::Pchp.Core.ScriptAttribute("vendor/sop/asn1/lib/ASN1/Type/Primitive/ObjectDescriptor.php", 637806785310000000L)]
+    public abstract class ObjectDescriptor_php
+    {
+        public static long asc(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) /* ObjectDescriptor*/
+        {
+            @C.OnInclude<ObjectDescriptor_php>();
+            @C.ExpectTypeDeclared<global::Sop.ASN1.Type.PrimitiveString>();
+            @C.ExpectTypeDeclared(typeof(global::Sop.ASN1.Type.UniversalClass<>).TypeHandle.GetPhpTypeInfo());
+            @C.DeclareType<global::Sop.ASN1.Type.Primitive.ObjectDescriptor>();
+            return 1L;
+        }
+
+        public static global::Pchp.Core.PhpValue asd(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => /* ObjectDescriptor*/ asc(@C, @__SESSION, @this, @static);
+    }
+
+    #endregion
+}

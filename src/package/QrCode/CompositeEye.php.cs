@@ -1,0 +1,22 @@
+namespace z
+{
+    #region CompositeEye.php
+
+    [global::Pchp.Core.ScriptAttribute("vendor/bacon/bacon-qr-code/src/Renderer/Eye/CompositeEye.php", 637828201560000000L)]
+    public abstract class CompositeEye_php
+    {
+        public static long Main(global::Pchp.Core.Context _ctx, global::Pchp.Core.PhpArray _locals, object @this, System.RuntimeTypeHandle @static)
+        {
+            _ctx.OnInclude<CompositeEye_php>();
+            _ctx.ExpectTypeDeclared<global::BaconQrCode.Renderer.Eye.EyeInterface>();
+            _ctx.DeclareType<global::BaconQrCode.Renderer.Eye.CompositeEye>();
+            return 1L;
+        }
+        public static global::Pchp.Core.PhpValue MainValue(global::Pchp.Core.Context _ctx, global::Pchp.Core.PhpArray _locals, System.Object @this, System.RuntimeTypeHandle @static)
+        {
+            return (global::Pchp.Core.PhpValue)Main(_ctx, _locals, @this, @static);
+        }
+    }
+
+    #endregion
+}

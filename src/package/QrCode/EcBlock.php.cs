@@ -1,0 +1,21 @@
+namespace m
+{
+    #region EcBlock.php
+
+    [global::Pchp.Core.ScriptAttribute("vendor/bacon/bacon-qr-code/src/Common/EcBlock.php", 637828201560000000L)]
+    public abstract class EcBlock_php
+    {
+        public static long Main(global::Pchp.Core.Context _ctx, global::Pchp.Core.PhpArray _locals, object @this, System.RuntimeTypeHandle @static)
+        {
+            _ctx.OnInclude<EcBlock_php>();
+            _ctx.DeclareType<global::BaconQrCode.Common.EcBlock>();
+            return 1L;
+        }
+        public static global::Pchp.Core.PhpValue MainValue(global::Pchp.Core.Context _ctx, global::Pchp.Core.PhpArray _locals, System.Object @this, System.RuntimeTypeHandle @static)
+        {
+            return (global::Pchp.Core.PhpValue)Main(_ctx, _locals, @this, @static);
+        }
+    }
+
+    #endregion
+}

@@ -1,0 +1,22 @@
+namespace w
+{
+    #region Gray.php
+
+    [global::Pchp.Core.ScriptAttribute("vendor/bacon/bacon-qr-code/src/Renderer/Color/Gray.php", 637828201560000000L)]
+    public abstract class Gray_php
+    {
+        public static long Main(global::Pchp.Core.Context _ctx, global::Pchp.Core.PhpArray _locals, object @this, System.RuntimeTypeHandle @static)
+        {
+            _ctx.OnInclude<Gray_php>();
+            _ctx.ExpectTypeDeclared<global::BaconQrCode.Renderer.Color.ColorInterface>();
+            _ctx.DeclareType<global::BaconQrCode.Renderer.Color.Gray>();
+            return 1L;
+        }
+        public static global::Pchp.Core.PhpValue MainValue(global::Pchp.Core.Context _ctx, global::Pchp.Core.PhpArray _locals, System.Object @this, System.RuntimeTypeHandle @static)
+        {
+            return (global::Pchp.Core.PhpValue)Main(_ctx, _locals, @this, @static);
+        }
+    }
+
+    #endregion
+}

@@ -1,0 +1,24 @@
+using System;
+using Pchp.Core;
+using Pchp.Library;
+
+namespace Endroid.QrCode.Label.Font
+{
+    /// <summary>
+    /// Script file declaring Endroid\QrCode\Label\Font\Font.
+    /// </summary>
+    [Script("vendor/endroid/qr-code/src/Label/Font/Font.php", 638023708970000000L)]
+    public abstract class Font_php
+    {
+        public static long ta(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        {
+            ctx.OnInclude<Font_php>();
+            ctx.ExpectTypeDeclared<Endroid.QrCode.Label.Font.FontInterface>();
+            ctx.DeclareType<Endroid.QrCode.Label.Font.Font>();
+
+            return 1L;
+        }
+
+        public static PhpValue tb(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => ta(ctx, locals_, @this, self_);
+    }
+}

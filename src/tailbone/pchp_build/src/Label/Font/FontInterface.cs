@@ -1,0 +1,23 @@
+using System;
+using Pchp.Core;
+using Pchp.Library;
+
+namespace Endroid.QrCode.Label.Font
+{
+    /// <summary>
+    /// Script file declaring Endroid\QrCode\Label\Font\FontInterface.
+    /// </summary>
+    [Script("vendor/endroid/qr-code/src/Label/Font/FontInterface.php", 638023708970000000L)]
+    public abstract class FontInterface_php
+    {
+        public static long tc(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        {
+            ctx.OnInclude<FontInterface_php>();
+            ctx.DeclareType<Endroid.QrCode.Label.Font.FontInterface>();
+
+            return 1L;
+        }
+
+        public static PhpValue td(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => tc(ctx, locals_, @this, self_);
+    }
+}

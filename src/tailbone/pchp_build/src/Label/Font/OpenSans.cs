@@ -1,0 +1,24 @@
+using System;
+using Pchp.Core;
+using Pchp.Library;
+
+namespace Endroid.QrCode.Label.Font
+{
+    /// <summary>
+    /// Script file declaring Endroid\QrCode\Label\Font\OpenSans.
+    /// </summary>
+    [Script("vendor/endroid/qr-code/src/Label/Font/OpenSans.php", 638023708970000000L)]
+    public abstract class OpenSans_php
+    {
+        public static long tg(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        {
+            ctx.OnInclude<OpenSans_php>();
+            ctx.ExpectTypeDeclared<Endroid.QrCode.Label.Font.FontInterface>();
+            ctx.DeclareType<Endroid.QrCode.Label.Font.OpenSans>();
+
+            return 1L;
+        }
+
+        public static PhpValue th(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => tg(ctx, locals_, @this, self_);
+    }
+}

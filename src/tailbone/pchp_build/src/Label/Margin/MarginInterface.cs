@@ -1,0 +1,23 @@
+using System;
+using Pchp.Core;
+using Pchp.Library;
+
+namespace Endroid.QrCode.Label.Margin
+{
+    /// <summary>
+    /// Script file declaring Endroid\QrCode\Label\Margin\MarginInterface.
+    /// </summary>
+    [Script("vendor/endroid/qr-code/src/Label/Margin/MarginInterface.php", 638023708970000000L)]
+    public abstract class MarginInterface_php
+    {
+        public static long to(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        {
+            ctx.OnInclude<MarginInterface_php>();
+            ctx.DeclareType<Endroid.QrCode.Label.Margin.MarginInterface>();
+
+            return 1L;
+        }
+
+        public static PhpValue tp(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => to(ctx, locals_, @this, self_);
+    }
+}

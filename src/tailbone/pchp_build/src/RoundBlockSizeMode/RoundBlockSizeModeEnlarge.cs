@@ -1,0 +1,24 @@
+using System;
+using Pchp.Core;
+using Pchp.Library;
+
+namespace Endroid.QrCode.RoundBlockSizeMode
+{
+    /// <summary>
+    /// Script file declaring Endroid\QrCode\RoundBlockSizeMode\RoundBlockSizeModeEnlarge.
+    /// </summary>
+    [Script("vendor/endroid/qr-code/src/RoundBlockSizeMode/RoundBlockSizeModeEnlarge.php", 638023708970000000L)]
+    public abstract class RoundBlockSizeModeEnlarge_php
+    {
+        public static long ug(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        {
+            ctx.OnInclude<RoundBlockSizeModeEnlarge_php>();
+            ctx.ExpectTypeDeclared<Endroid.QrCode.RoundBlockSizeMode.RoundBlockSizeModeInterface>();
+            ctx.DeclareType<Endroid.QrCode.RoundBlockSizeMode.RoundBlockSizeModeEnlarge>();
+
+            return 1L;
+        }
+
+        public static PhpValue uh(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => ug(ctx, locals_, @this, self_);
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using Pchp.Core;
+using Pchp.Library;
+
+namespace Endroid.QrCode.RoundBlockSizeMode
+{
+    /// <summary>
+    /// Script file declaring Endroid\QrCode\RoundBlockSizeMode\RoundBlockSizeModeMargin.
+    /// </summary>
+    [Script("vendor/endroid/qr-code/src/RoundBlockSizeMode/RoundBlockSizeModeMargin.php", 638023708970000000L)]
+    public abstract class RoundBlockSizeModeMargin_php
+    {
+        public static long uk(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        {
+            ctx.OnInclude<RoundBlockSizeModeMargin_php>();
+            ctx.ExpectTypeDeclared<Endroid.QrCode.RoundBlockSizeMode.RoundBlockSizeModeInterface>();
+            ctx.DeclareType<Endroid.QrCode.RoundBlockSizeMode.RoundBlockSizeModeMargin>();
+
+            return 1L;
+        }
+
+        public static PhpValue ul(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => uk(ctx, locals_, @this, self_);
+    }
+}

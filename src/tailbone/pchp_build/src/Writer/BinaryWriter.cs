@@ -1,0 +1,24 @@
+using System;
+using Pchp.Core;
+using Pchp.Library;
+
+namespace Endroid.QrCode.Writer
+{
+    /// <summary>
+    /// Script file declaring Endroid\QrCode\Writer\BinaryWriter.
+    /// </summary>
+    [Script("vendor/endroid/qr-code/src/Writer/BinaryWriter.php", 638023708970000000L)]
+    public abstract class BinaryWriter_php
+    {
+        public static long us(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        {
+            ctx.OnInclude<BinaryWriter_php>();
+            ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.WriterInterface>();
+            ctx.DeclareType<Endroid.QrCode.Writer.BinaryWriter>();
+
+            return 1L;
+        }
+
+        public static PhpValue ut(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => us(ctx, locals_, @this, self_);
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using Pchp.Core;
+using Pchp.Library;
+
+namespace Endroid.QrCode.Writer
+{
+    /// <summary>
+    /// Script file declaring Endroid\QrCode\Writer\ConsoleWriter.
+    /// </summary>
+    [Script("vendor/endroid/qr-code/src/Writer/ConsoleWriter.php", 638023708970000000L)]
+    public abstract class ConsoleWriter_php
+    {
+        public static long uu(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        {
+            ctx.OnInclude<ConsoleWriter_php>();
+            ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.WriterInterface>();
+            ctx.DeclareType<Endroid.QrCode.Writer.ConsoleWriter>();
+
+            return 1L;
+        }
+
+        public static PhpValue uv(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => uu(ctx, locals_, @this, self_);
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using Pchp.Core;
+using Pchp.Library;
+
+namespace Endroid.QrCode.Writer
+{
+    /// <summary>
+    /// Script file declaring Endroid\QrCode\Writer\DebugWriter.
+    /// </summary>
+    [Script("vendor/endroid/qr-code/src/Writer/DebugWriter.php", 638023708970000000L)]
+    public abstract class DebugWriter_php
+    {
+        public static long uw(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        {
+            ctx.OnInclude<DebugWriter_php>();
+            ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.WriterInterface>();
+            ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.ValidatingWriterInterface>();
+            ctx.DeclareType<Endroid.QrCode.Writer.DebugWriter>();
+
+            return 1L;
+        }
+
+        public static PhpValue uz(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => uw(ctx, locals_, @this, self_);
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using Pchp.Core;
+using Pchp.Library;
+
+namespace Endroid.QrCode.Writer.Result
+{
+    /// <summary>
+    /// Script file declaring Endroid\QrCode\Writer\Result\ConsoleResult.
+    /// </summary>
+    [Script("vendor/endroid/qr-code/src/Writer/Result/ConsoleResult.php", 638023708970000000L)]
+    public abstract class ConsoleResult_php
+    {
+        public static long vk(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        {
+            ctx.OnInclude<ConsoleResult_php>();
+            ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.Result.AbstractResult>();
+            ctx.DeclareType<Endroid.QrCode.Writer.Result.ConsoleResult>();
+
+            return 1L;
+        }
+
+        public static PhpValue vl(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => vk(ctx, locals_, @this, self_);
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using Pchp.Core;
+using Pchp.Library;
+
+namespace Endroid.QrCode.Writer.Result
+{
+    /// <summary>
+    /// Script file declaring Endroid\QrCode\Writer\Result\DebugResult.
+    /// </summary>
+    [Script("vendor/endroid/qr-code/src/Writer/Result/DebugResult.php", 638023708970000000L)]
+    public abstract class DebugResult_php
+    {
+        public static long vm(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        {
+            ctx.OnInclude<DebugResult_php>();
+            ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.Result.AbstractResult>();
+            ctx.DeclareType<Endroid.QrCode.Writer.Result.DebugResult>();
+
+            return 1L;
+        }
+
+        public static PhpValue vn(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => vm(ctx, locals_, @this, self_);
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using Pchp.Core;
+using Pchp.Library;
+
+namespace Endroid.QrCode.Writer.Result
+{
+    /// <summary>
+    /// Script file declaring Endroid\QrCode\Writer\Result\EpsResult.
+    /// </summary>
+    [Script("vendor/endroid/qr-code/src/Writer/Result/EpsResult.php", 638023708970000000L)]
+    public abstract class EpsResult_php
+    {
+        public static long vo(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        {
+            ctx.OnInclude<EpsResult_php>();
+            ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.Result.AbstractResult>();
+            ctx.DeclareType<Endroid.QrCode.Writer.Result.EpsResult>();
+
+            return 1L;
+        }
+
+        public static PhpValue vp(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => vo(ctx, locals_, @this, self_);
+    }
+}

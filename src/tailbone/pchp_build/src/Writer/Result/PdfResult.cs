@@ -1,0 +1,24 @@
+using System;
+using Pchp.Core;
+using Pchp.Library;
+
+namespace Endroid.QrCode.Writer.Result
+{
+    /// <summary>
+    /// Script file declaring Endroid\QrCode\Writer\Result\PdfResult.
+    /// </summary>
+    [Script("vendor/endroid/qr-code/src/Writer/Result/PdfResult.php", 638023708970000000L)]
+    public abstract class PdfResult_php
+    {
+        public static long vq(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        {
+            ctx.OnInclude<PdfResult_php>();
+            ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.Result.AbstractResult>();
+            ctx.DeclareType<Endroid.QrCode.Writer.Result.PdfResult>();
+
+            return 1L;
+        }
+
+        public static PhpValue vr(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => vq(ctx, locals_, @this, self_);
+    }
+}

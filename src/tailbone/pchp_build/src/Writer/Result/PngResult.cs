@@ -1,0 +1,24 @@
+using System;
+using Pchp.Core;
+using Pchp.Library;
+
+namespace Endroid.QrCode.Writer.Result
+{
+    /// <summary>
+    /// Script file declaring Endroid\QrCode\Writer\Result\PngResult.
+    /// </summary>
+    [Script("vendor/endroid/qr-code/src/Writer/Result/PngResult.php", 638023708970000000L)]
+    public abstract class PngResult_php
+    {
+        public static long vs(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        {
+            ctx.OnInclude<PngResult_php>();
+            ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.Result.AbstractResult>();
+            ctx.DeclareType<Endroid.QrCode.Writer.Result.PngResult>();
+
+            return 1L;
+        }
+
+        public static PhpValue vt(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => vs(ctx, locals_, @this, self_);
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using Pchp.Core;
+using Pchp.Library;
+
+namespace Endroid.QrCode.Writer.Result
+{
+    /// <summary>
+    /// Script file declaring Endroid\QrCode\Writer\Result\ResultInterface.
+    /// </summary>
+    [Script("vendor/endroid/qr-code/src/Writer/Result/ResultInterface.php", 638023708970000000L)]
+    public abstract class ResultInterface_php
+    {
+        public static long vu(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        {
+            ctx.OnInclude<ResultInterface_php>();
+            ctx.DeclareType<Endroid.QrCode.Writer.Result.ResultInterface>();
+
+            return 1L;
+        }
+
+        public static PhpValue vv(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => vu(ctx, locals_, @this, self_);
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using Pchp.Core;
+using Pchp.Library;
+
+namespace Endroid.QrCode.Writer.Result
+{
+    /// <summary>
+    /// Script file declaring Endroid\QrCode\Writer\Result\SvgResult.
+    /// </summary>
+    [Script("vendor/endroid/qr-code/src/Writer/Result/SvgResult.php", 638023708970000000L)]
+    public abstract class SvgResult_php
+    {
+        public static long vw(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        {
+            ctx.OnInclude<SvgResult_php>();
+            ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.Result.AbstractResult>();
+            ctx.DeclareType<Endroid.QrCode.Writer.Result.SvgResult>();
+
+            return 1L;
+        }
+
+        public static PhpValue vz(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => vw(ctx, locals_, @this, self_);
+    }
+}

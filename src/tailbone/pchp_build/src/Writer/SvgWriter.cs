@@ -1,0 +1,24 @@
+using System;
+using Pchp.Core;
+using Pchp.Library;
+
+namespace Endroid.QrCode.Writer
+{
+    /// <summary>
+    /// Script file declaring Endroid\QrCode\Writer\SvgWriter.
+    /// </summary>
+    [Script("vendor/endroid/qr-code/src/Writer/SvgWriter.php", 638023708970000000L)]
+    public abstract class SvgWriter_php
+    {
+        public static long wa(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        {
+            ctx.OnInclude<SvgWriter_php>();
+            ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.WriterInterface>();
+            ctx.DeclareType<Endroid.QrCode.Writer.SvgWriter>();
+
+            return 1L;
+        }
+
+        public static PhpValue wb(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => wa(ctx, locals_, @this, self_);
+    }
+}

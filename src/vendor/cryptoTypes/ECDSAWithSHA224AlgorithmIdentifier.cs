@@ -1,0 +1,22 @@
+using System;
+using Pchp.Core;
+using Pchp.Core.Reflection;
+
+namespace ce
+{
+    [Script("vendor/sop/crypto-types/lib/CryptoTypes/AlgorithmIdentifier/Signature/ECDSAWithSHA224AlgorithmIdentifier.php", 636941252310000000L)]
+    public abstract class ECDSAWithSHA224AlgorithmIdentifier_php
+    {
+        public static long axr(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+        {
+            ctx.OnInclude<ECDSAWithSHA224AlgorithmIdentifier_php>();
+
+            ctx.ExpectTypeDeclared<Sop.CryptoTypes.AlgorithmIdentifier.Signature.ECSignatureAlgorithmIdentifier>();
+            ctx.DeclareType<Sop.CryptoTypes.AlgorithmIdentifier.Signature.ECDSAWithSHA224AlgorithmIdentifier>();
+
+            return 1L;
+        }
+        public static Pchp.Core.PhpValue axs(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+            => (Pchp.Core.PhpValue)axr(ctx, locals, @this, static_type);
+    }
+}

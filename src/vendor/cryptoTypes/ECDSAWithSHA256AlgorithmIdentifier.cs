@@ -1,0 +1,22 @@
+using System;
+using Pchp.Core;
+using Pchp.Core.Reflection;
+
+namespace ce
+{
+    [Script("vendor/sop/crypto-types/lib/CryptoTypes/AlgorithmIdentifier/Signature/ECDSAWithSHA256AlgorithmIdentifier.php", 636941252310000000L)]
+    public abstract class ECDSAWithSHA256AlgorithmIdentifier_php
+    {
+        public static long axt(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+        {
+            ctx.OnInclude<ECDSAWithSHA256AlgorithmIdentifier_php>();
+
+            ctx.ExpectTypeDeclared<Sop.CryptoTypes.AlgorithmIdentifier.Signature.ECSignatureAlgorithmIdentifier>();
+            ctx.DeclareType<Sop.CryptoTypes.AlgorithmIdentifier.Signature.ECDSAWithSHA256AlgorithmIdentifier>();
+
+            return 1L;
+        }
+        public static Pchp.Core.PhpValue axu(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+            => (Pchp.Core.PhpValue)axt(ctx, locals, @this, static_type);
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Reflection;
+using Pchp.Core;
+using Pchp.Core.Reflection;
+
+namespace cg
+{
+    [Script("vendor/sop/crypto-types/lib/CryptoTypes/Asymmetric/EC/ECPublicKey.php", 636941252310000000L)]
+    public abstract class ECPublicKey_php
+    {
+        internal readonly static Pchp.Core.Reflection.RoutineInfo azf;
+
+        public static long azg(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+        {
+            ctx.OnInclude<ECPublicKey_php>();
+
+            ctx.ExpectTypeDeclared<Sop.CryptoTypes.Asymmetric.PublicKey>();
+            ctx.DeclareType<Sop.CryptoTypes.Asymmetric.EC.ECPublicKey>();
+
+            return 1L;
+        }
+
+        static PhpString azh(Closure _this, PhpValue str)
+        {
+            Operators.PassValue(ref str);
+            Operators.Context(_this).ExpectTypeDeclared<Sop.CryptoTypes.Asymmetric.EC.ECConversion>();
+            return Sop.CryptoTypes.Asymmetric.EC.ECConversion.octetsToNumber(Operators.Context(_this), StrictConvert.ToPhpString(str, Operators.Context(_this)));
+        }
+
+        public static Pchp.Core.PhpValue azi(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+            => (Pchp.Core.PhpValue)azg(ctx, locals, @this, static_type);
+
+        static ECPublicKey_php()
+        {
+            azf = Operators.AnonymousRoutine("anonymous@function", typeof(ECPublicKey_php).GetMethod("azh", BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Closure), typeof(PhpValue) }, null).MethodHandle);
+        }
+    }
+}

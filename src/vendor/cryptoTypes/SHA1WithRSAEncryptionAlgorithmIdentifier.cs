@@ -1,0 +1,22 @@
+using System;
+using Pchp.Core;
+using Pchp.Core.Reflection;
+
+namespace ce
+{
+    [Script("vendor/sop/crypto-types/lib/CryptoTypes/AlgorithmIdentifier/Signature/SHA1WithRSAEncryptionAlgorithmIdentifier.php", 636941252310000000L)]
+    public abstract class SHA1WithRSAEncryptionAlgorithmIdentifier_php
+    {
+        public static long ayn(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+        {
+            ctx.OnInclude<SHA1WithRSAEncryptionAlgorithmIdentifier_php>();
+
+            ctx.ExpectTypeDeclared<Sop.CryptoTypes.AlgorithmIdentifier.Signature.RFC3279RSASignatureAlgorithmIdentifier>();
+            ctx.DeclareType<Sop.CryptoTypes.AlgorithmIdentifier.Signature.SHA1WithRSAEncryptionAlgorithmIdentifier>();
+
+            return 1L;
+        }
+        public static Pchp.Core.PhpValue ayo(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+            => (Pchp.Core.PhpValue)ayn(ctx, locals, @this, static_type);
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using Pchp.Core;
+using Pchp.Core.Reflection;
+
+namespace ce
+{
+    [Script("vendor/sop/crypto-types/lib/CryptoTypes/AlgorithmIdentifier/Signature/SHA224WithRSAEncryptionAlgorithmIdentifier.php", 636941252310000000L)]
+    public abstract class SHA224WithRSAEncryptionAlgorithmIdentifier_php
+    {
+        public static long ayp(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+        {
+            ctx.OnInclude<SHA224WithRSAEncryptionAlgorithmIdentifier_php>();
+
+            ctx.ExpectTypeDeclared<Sop.CryptoTypes.AlgorithmIdentifier.Signature.RFC4055RSASignatureAlgorithmIdentifier>();
+            ctx.DeclareType<Sop.CryptoTypes.AlgorithmIdentifier.Signature.SHA224WithRSAEncryptionAlgorithmIdentifier>();
+
+            return 1L;
+        }
+        public static Pchp.Core.PhpValue ayq(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+            => (Pchp.Core.PhpValue)ayp(ctx, locals, @this, static_type);
+    }
+}

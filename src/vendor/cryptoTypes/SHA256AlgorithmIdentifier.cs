@@ -1,0 +1,22 @@
+using System;
+using Pchp.Core;
+using Pchp.Core.Reflection;
+
+namespace cd
+{
+    [Script("vendor/sop/crypto-types/lib/CryptoTypes/AlgorithmIdentifier/Hash/SHA256AlgorithmIdentifier.php", 636941252310000000L)]
+    public abstract class SHA256AlgorithmIdentifier_php
+    {
+        public static long axh(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+        {
+            ctx.OnInclude<SHA256AlgorithmIdentifier_php>();
+
+            ctx.ExpectTypeDeclared<Sop.CryptoTypes.AlgorithmIdentifier.Hash.SHA2AlgorithmIdentifier>();
+            ctx.DeclareType<Sop.CryptoTypes.AlgorithmIdentifier.Hash.SHA256AlgorithmIdentifier>();
+
+            return 1L;
+        }
+        public static Pchp.Core.PhpValue axi(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+            => (Pchp.Core.PhpValue)axh(ctx, locals, @this, static_type);
+    }
+}

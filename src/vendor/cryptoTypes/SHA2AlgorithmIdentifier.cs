@@ -1,0 +1,23 @@
+using System;
+using Pchp.Core;
+using Pchp.Core.Reflection;
+
+namespace cd
+{
+    [Script("vendor/sop/crypto-types/lib/CryptoTypes/AlgorithmIdentifier/Hash/SHA2AlgorithmIdentifier.php", 636941252310000000L)]
+    public abstract class SHA2AlgorithmIdentifier_php
+    {
+        public static long axj(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+        {
+            ctx.OnInclude<SHA2AlgorithmIdentifier_php>();
+
+            ctx.ExpectTypeDeclared<Sop.CryptoTypes.AlgorithmIdentifier.SpecificAlgorithmIdentifier>();
+            ctx.ExpectTypeDeclared<Sop.CryptoTypes.AlgorithmIdentifier.Feature.HashAlgorithmIdentifier>();
+            ctx.DeclareType<Sop.CryptoTypes.AlgorithmIdentifier.Hash.SHA2AlgorithmIdentifier>();
+
+            return 1L;
+        }
+        public static Pchp.Core.PhpValue axk(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+            => (Pchp.Core.PhpValue)axj(ctx, locals, @this, static_type);
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using Pchp.Core;
+using Pchp.Core.Reflection;
+
+namespace ce
+{
+    [Script("vendor/sop/crypto-types/lib/CryptoTypes/AlgorithmIdentifier/Signature/SignatureAlgorithmIdentifierFactory.php", 636941252310000000L)]
+    public abstract class SignatureAlgorithmIdentifierFactory_php
+    {
+        public static long ayx(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+        {
+            ctx.OnInclude<SignatureAlgorithmIdentifierFactory_php>();
+
+            ctx.DeclareType<Sop.CryptoTypes.AlgorithmIdentifier.Signature.SignatureAlgorithmIdentifierFactory>();
+
+            return 1L;
+        }
+        public static Pchp.Core.PhpValue ayy(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+            => (Pchp.Core.PhpValue)ayx(ctx, locals, @this, static_type);
+    }
+}

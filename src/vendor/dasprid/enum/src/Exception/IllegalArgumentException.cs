@@ -1,0 +1,18 @@
+using Pchp.Core;
+
+namespace DasPridEnumExceptionScripts
+{
+    [Pchp.Core.ScriptAttribute("vendor/dasprid/enum/src/Exception/IllegalArgumentException.php", 637372514280000000L)]
+    public abstract class IllegalArgumentException_php
+    {
+        public static long Main(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle @static)
+        {
+            ctx.OnInclude<IllegalArgumentException_php>();
+            ctx.ExpectTypeDeclared<global::DASPRiD.Enum.Exception.ExceptionInterface>();
+            ctx.DeclareType<global::DASPRiD.Enum.Exception.IllegalArgumentException>();
+            return 1L;
+        }
+
+        public static PhpValue MainAsValue(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle @static) => Main(ctx, locals, @this, @static);
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using cs;
+using Pchp.Core.Utilities;
+
+
+namespace cs
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/EncryptionAlgorithm/A192CBCHS384Algorithm.php", 637683226590000000L)]
+    public abstract class A192CBCHS384Algorithm_php
+    {
+        public static long bbw(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self)
+        {
+            ctx.OnInclude<A192CBCHS384Algorithm_php>();
+
+            ctx.ExpectTypeDeclared<Sop.JWX.JWE.EncryptionAlgorithm.AESCBCAlgorithm>();
+            ctx.DeclareType<Sop.JWX.JWE.EncryptionAlgorithm.A192CBCHS384Algorithm>();
+            return 1;
+        }
+        public static Pchp.Core.PhpValue bbx(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bbw(ctx, locals, @this, self);
+    }
+}

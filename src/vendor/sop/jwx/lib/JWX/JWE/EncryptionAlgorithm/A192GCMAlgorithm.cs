@@ -1,0 +1,23 @@
+using System;
+using cs;
+using Pchp.Core.Utilities;
+
+
+namespace cs
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/EncryptionAlgorithm/A192GCMAlgorithm.php", 637683226590000000L)]
+    public abstract class A192GCMAlgorithm_php
+    {
+        public static long bby(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self)
+        {
+            ctx.OnInclude<A192GCMAlgorithm_php>();
+
+            ctx.ExpectTypeDeclared<Sop.JWX.JWE.EncryptionAlgorithm.AESGCMAlgorithm>();
+            ctx.DeclareType<Sop.JWX.JWE.EncryptionAlgorithm.A192GCMAlgorithm>();
+            return 1;
+        }
+        public static Pchp.Core.PhpValue bbz(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bby(ctx, locals, @this, self);
+    }
+}

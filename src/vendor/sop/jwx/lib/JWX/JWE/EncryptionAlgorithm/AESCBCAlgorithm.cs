@@ -1,0 +1,23 @@
+using System;
+using cs;
+using Pchp.Core.Utilities;
+
+
+namespace cs
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/EncryptionAlgorithm/AESCBCAlgorithm.php", 637683226590000000L)]
+    public abstract class AESCBCAlgorithm_php
+    {
+        public static long bce(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self)
+        {
+            ctx.OnInclude<AESCBCAlgorithm_php>();
+
+            ctx.ExpectTypeDeclared<Sop.JWX.JWE.ContentEncryptionAlgorithm>();
+            ctx.DeclareType<Sop.JWX.JWE.EncryptionAlgorithm.AESCBCAlgorithm>();
+            return 1;
+        }
+        public static Pchp.Core.PhpValue bcf(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bce(ctx, locals, @this, self);
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using cu;
+using Pchp.Core.Utilities;
+
+
+namespace cu
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/A128GCMKWAlgorithm.php", 637683226590000000L)]
+    public abstract class A128GCMKWAlgorithm_php
+    {
+        public static long bco(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self)
+        {
+            ctx.OnInclude<A128GCMKWAlgorithm_php>();
+
+            ctx.ExpectTypeDeclared<Sop.JWX.JWE.KeyAlgorithm.AESGCMKWAlgorithm>();
+            ctx.DeclareType<Sop.JWX.JWE.KeyAlgorithm.A128GCMKWAlgorithm>();
+            return 1;
+        }
+        public static Pchp.Core.PhpValue bcp(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bco(ctx, locals, @this, self);
+    }
+}

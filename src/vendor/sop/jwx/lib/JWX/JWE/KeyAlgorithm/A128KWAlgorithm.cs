@@ -1,0 +1,23 @@
+using System;
+using cu;
+using Pchp.Core.Utilities;
+
+
+namespace cu
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/A128KWAlgorithm.php", 637683226590000000L)]
+    public abstract class A128KWAlgorithm_php
+    {
+        public static long bcq(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self)
+        {
+            ctx.OnInclude<A128KWAlgorithm_php>();
+
+            ctx.ExpectTypeDeclared<Sop.JWX.JWE.KeyAlgorithm.AESKWAlgorithm>();
+            ctx.DeclareType<Sop.JWX.JWE.KeyAlgorithm.A128KWAlgorithm>();
+            return 1;
+        }
+        public static Pchp.Core.PhpValue bcr(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bcq(ctx, locals, @this, self);
+    }
+}

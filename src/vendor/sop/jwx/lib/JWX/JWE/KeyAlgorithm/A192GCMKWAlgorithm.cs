@@ -1,0 +1,23 @@
+using System;
+using cu;
+using Pchp.Core.Utilities;
+
+
+namespace cu
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/A192GCMKWAlgorithm.php", 637683226590000000L)]
+    public abstract class A192GCMKWAlgorithm_php
+    {
+        public static long bcs(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self)
+        {
+            ctx.OnInclude<A192GCMKWAlgorithm_php>();
+
+            ctx.ExpectTypeDeclared<Sop.JWX.JWE.KeyAlgorithm.AESGCMKWAlgorithm>();
+            ctx.DeclareType<Sop.JWX.JWE.KeyAlgorithm.A192GCMKWAlgorithm>();
+            return 1;
+        }
+        public static Pchp.Core.PhpValue bct(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bcs(ctx, locals, @this, self);
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using cu;
+using Pchp.Core.Utilities;
+
+
+namespace cu
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/A192KWAlgorithm.php", 637683226590000000L)]
+    public abstract class A192KWAlgorithm_php
+    {
+        public static long bcu(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self)
+        {
+            ctx.OnInclude<A192KWAlgorithm_php>();
+
+            ctx.ExpectTypeDeclared<Sop.JWX.JWE.KeyAlgorithm.AESKWAlgorithm>();
+            ctx.DeclareType<Sop.JWX.JWE.KeyAlgorithm.A192KWAlgorithm>();
+            return 1;
+        }
+        public static Pchp.Core.PhpValue bcv(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bcu(ctx, locals, @this, self);
+    }
+}

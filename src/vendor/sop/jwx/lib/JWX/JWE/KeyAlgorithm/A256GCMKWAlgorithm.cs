@@ -1,0 +1,23 @@
+using System;
+using cu;
+using Pchp.Core.Utilities;
+
+
+namespace cu
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/A256GCMKWAlgorithm.php", 637683226590000000L)]
+    public abstract class A256GCMKWAlgorithm_php
+    {
+        public static long bcw(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self)
+        {
+            ctx.OnInclude<A256GCMKWAlgorithm_php>();
+
+            ctx.ExpectTypeDeclared<Sop.JWX.JWE.KeyAlgorithm.AESGCMKWAlgorithm>();
+            ctx.DeclareType<Sop.JWX.JWE.KeyAlgorithm.A256GCMKWAlgorithm>();
+            return 1;
+        }
+        public static Pchp.Core.PhpValue bcx(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bcw(ctx, locals, @this, self);
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using cu;
+using cw;
+using cv;
+using Pchp.Core.Utilities;
+
+
+namespace cu
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/AESGCMKWAlgorithm.php", 637683226590000000L)]
+    public abstract class AESGCMKWAlgorithm_php
+    {
+        public static long bda(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self)
+        {
+            ctx.OnInclude<AESGCMKWAlgorithm_php>();
+
+            ctx.ExpectTypeDeclared<Sop.JWX.JWE.KeyManagementAlgorithm>();
+            ctx.ExpectTypeDeclared(Pchp.Core.Reflection.PhpTypeInfoExtension.GetPhpTypeInfo(typeof(Sop.JWX.JWE.KeyAlgorithm.Feature.RandomCEK<>).TypeHandle));
+            ctx.DeclareType<Sop.JWX.JWE.KeyAlgorithm.AESGCMKWAlgorithm>();
+            return 1;
+        }
+        public static Pchp.Core.PhpValue bdb(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bda(ctx, locals, @this, self);
+    }
+}

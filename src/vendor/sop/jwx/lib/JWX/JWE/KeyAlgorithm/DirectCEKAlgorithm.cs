@@ -1,0 +1,23 @@
+using System;
+using cu;
+using Pchp.Core.Utilities;
+
+
+namespace cu
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/DirectCEKAlgorithm.php", 637683226590000000L)]
+    public abstract class DirectCEKAlgorithm_php
+    {
+        public static long bde(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self)
+        {
+            ctx.OnInclude<DirectCEKAlgorithm_php>();
+
+            ctx.ExpectTypeDeclared<Sop.JWX.JWE.KeyManagementAlgorithm>();
+            ctx.DeclareType<Sop.JWX.JWE.KeyAlgorithm.DirectCEKAlgorithm>();
+            return 1;
+        }
+        public static Pchp.Core.PhpValue bdf(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bde(ctx, locals, @this, self);
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using Pchp.Core.Utilities;
+
+namespace cv
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/Feature/RandomCEK.php", 637683226590000000L)]
+    public abstract class RandomCEK_php
+    {
+        public static long bdg(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self)
+        {
+            ctx.OnInclude<RandomCEK_php>();
+
+            ctx.DeclareType(Pchp.Core.Reflection.PhpTypeInfoExtension.GetPhpTypeInfo(typeof(Sop.JWX.JWE.KeyAlgorithm.Feature.RandomCEK<>).TypeHandle), "Sop\\JWX\\JWE\\KeyAlgorithm\\Feature\\RandomCEK");
+            return 1;
+        }
+        public static Pchp.Core.PhpValue bdh(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bdg(ctx, locals, @this, self);
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using cu;
+using cw;
+using cv;
+using Pchp.Core.Utilities;
+
+
+namespace cu
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/PBES2Algorithm.php", 637683226590000000L)]
+    public abstract class PBES2Algorithm_php
+    {
+        public static long bdk(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self)
+        {
+            ctx.OnInclude<PBES2Algorithm_php>();
+
+            ctx.ExpectTypeDeclared<Sop.JWX.JWE.KeyManagementAlgorithm>();
+            ctx.ExpectTypeDeclared(Pchp.Core.Reflection.PhpTypeInfoExtension.GetPhpTypeInfo(typeof(Sop.JWX.JWE.KeyAlgorithm.Feature.RandomCEK<>).TypeHandle));
+            ctx.DeclareType<Sop.JWX.JWE.KeyAlgorithm.PBES2Algorithm>();
+            return 1;
+        }
+        public static Pchp.Core.PhpValue bdl(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bdk(ctx, locals, @this, self);
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using cu;
+using Pchp.Core.Utilities;
+
+
+namespace cu
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/RSAESOAEPAlgorithm.php", 637683226590000000L)]
+    public abstract class RSAESOAEPAlgorithm_php
+    {
+        public static long bdu(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self)
+        {
+            ctx.OnInclude<RSAESOAEPAlgorithm_php>();
+
+            ctx.ExpectTypeDeclared<Sop.JWX.JWE.KeyAlgorithm.RSAESKeyAlgorithm>();
+            ctx.DeclareType<Sop.JWX.JWE.KeyAlgorithm.RSAESOAEPAlgorithm>();
+            return 1;
+        }
+        public static Pchp.Core.PhpValue bdv(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bdu(ctx, locals, @this, self);
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using cu;
+using Pchp.Core.Utilities;
+
+
+namespace cu
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/RSAESPKCS1Algorithm.php", 637683226590000000L)]
+    public abstract class RSAESPKCS1Algorithm_php
+    {
+        public static long bdw(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self)
+        {
+            ctx.OnInclude<RSAESPKCS1Algorithm_php>();
+
+            ctx.ExpectTypeDeclared<Sop.JWX.JWE.KeyAlgorithm.RSAESKeyAlgorithm>();
+            ctx.DeclareType<Sop.JWX.JWE.KeyAlgorithm.RSAESPKCS1Algorithm>();
+            return 1;
+        }
+        public static Pchp.Core.PhpValue bdx(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bdw(ctx, locals, @this, self);
+    }
+}

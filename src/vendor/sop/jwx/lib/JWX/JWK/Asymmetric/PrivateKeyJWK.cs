@@ -1,0 +1,22 @@
+using System;
+using Pchp.Core.Utilities;
+
+
+namespace cx
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/Asymmetric/PrivateKeyJWK.php", 637683226590000000L)]
+    public abstract class PrivateKeyJWK_php
+    {
+        public static long bea(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self)
+        {
+            ctx.OnInclude<PrivateKeyJWK_php>();
+
+            ctx.ExpectTypeDeclared<Sop.JWX.JWK.JWK>();
+            ctx.DeclareType<Sop.JWX.JWK.Asymmetric.PrivateKeyJWK>();
+            return 1;
+        }
+        public static Pchp.Core.PhpValue beb(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bea(ctx, locals, @this, self);
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using cx;
+using Pchp.Core.Utilities;
+
+
+namespace cy
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/EC/ECPrivateKeyJWK.php", 637683226590000000L)]
+    public abstract class ECPrivateKeyJWK_php
+    {
+        public static long bee(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self)
+        {
+            ctx.OnInclude<ECPrivateKeyJWK_php>();
+
+            ctx.ExpectTypeDeclared<Sop.JWX.JWK.Asymmetric.PrivateKeyJWK>();
+            ctx.DeclareType<Sop.JWX.JWK.EC.ECPrivateKeyJWK>();
+            return 1;
+        }
+        public static Pchp.Core.PhpValue bef(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bee(ctx, locals, @this, self);
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using cx;
+using Pchp.Core.Utilities;
+
+
+namespace cy
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/EC/ECPublicKeyJWK.php", 637683226590000000L)]
+    public abstract class ECPublicKeyJWK_php
+    {
+        public static long beg(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self)
+        {
+            ctx.OnInclude<ECPublicKeyJWK_php>();
+
+            ctx.ExpectTypeDeclared<Sop.JWX.JWK.Asymmetric.PublicKeyJWK>();
+            ctx.DeclareType<Sop.JWX.JWK.EC.ECPublicKeyJWK>();
+            return 1;
+        }
+        public static Pchp.Core.PhpValue beh(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)beg(ctx, locals, @this, self);
+    }
+}
