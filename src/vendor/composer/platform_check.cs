@@ -11,7 +11,10 @@ namespace ComposerScripts
 
             locals.SetItemValue(new IntStringKey("issues"), PhpValue.Create(PhpArray.NewEmpty()));
 
-            locals.EnsureItemArray(new IntStringKey("issues")).AddValue(PhpValue.Create("Your Composer dependencies require a PHP version \">= 8.1.0\". You are running " + Pchp.Library.Environment.PHP_VERSION + "."));
+            if (Pchp.Library.Environment.PHP_VERSION_ID < 80100)
+            {
+                locals.EnsureItemArray(new IntStringKey("issues")).AddValue(PhpValue.Create("Your Composer dependencies require a PHP version \">= 8.1.0\". You are running " + Pchp.Library.Environment.PHP_VERSION + "."));
+            }
 
             if (((PhpHashtable)locals)[new IntStringKey("issues")].ToBoolean())
             {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Pchp.Core;
 using Pchp.Core.Dynamic;
-using Pchp.CodeAnalysis.Semantics;
 
 /// <summary>Class <c>HealthDataManager</c>.</summary>
 [PhpType("HealthDataManager", "src/HealthDataManager.php")]

@@ -19,7 +19,7 @@ namespace ci
             atSite = CallSite<ew<CallSite, PhpValue, Context, CallerTypeParam, PhpValue, PhpValue>>.Create(BinderFactory.InstanceFunction("at", Helpers.EmptyRuntimeTypeHandle, typeof(PhpValue).TypeHandle));
             asIntegerSite = CallSite<Func<CallSite, PhpValue, Context, CallerTypeParam, PhpValue>>.Create(BinderFactory.InstanceFunction("asInteger", Helpers.EmptyRuntimeTypeHandle, typeof(PhpValue).TypeHandle));
             numberSite = CallSite<Func<CallSite, PhpValue, Context, CallerTypeParam, PhpValue>>.Create(BinderFactory.InstanceFunction("number", Helpers.EmptyRuntimeTypeHandle, typeof(PhpValue).TypeHandle));
-            azt = Operators.AnonymousRoutine("anonymous@function", typeof(RSAPrivateKey_php)!.GetMethod("azy", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Pchp.Core.Closure), typeof(PhpValue), typeof(PhpValue) }, null)!.MethodHandle);
+            azt = Operators.AnonymousRoutine("anonymous@function", typeof(RSAPrivateKey_php)!.GetMethod("azy", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Closure), typeof(PhpValue), typeof(PhpValue) }, null)!.MethodHandle);
         }
 
         public static long azx(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
@@ -31,7 +31,7 @@ namespace ci
             return 1;
         }
 
-        private static PhpValue azy(Pchp.Core.Closure closure, PhpValue seq, PhpValue idx)
+        private static PhpValue azy(Closure closure, PhpValue seq, PhpValue idx)
         {
             Operators.PassValue(ref seq);
             Operators.PassValue(ref idx);
