@@ -138,7 +138,7 @@ namespace Pchp.Core
         static Dictionary<string, ScriptInfo> FindScripts()
         {
             var scripts = new Dictionary<string, ScriptInfo>();
-            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic))
+            foreach (var assembly in ScriptAssemblies())
             {
                 Type[] types;
                 try { types = assembly.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
@@ -154,6 +154,24 @@ namespace Pchp.Core
                 }
             }
             return scripts;
+        }
+
+        /// <summary>The loaded assemblies and those they reference, but .NET's own.</summary>
+        static IEnumerable<Assembly> ScriptAssemblies()
+        {
+            var pending = new Stack<Assembly>(AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic));
+            var seen = new HashSet<string>();
+            while (pending.Count != 0)
+            {
+                var assembly = pending.Pop();
+                if (!seen.Add(assembly.FullName)) continue;
+                yield return assembly;
+                foreach (var name in assembly.GetReferencedAssemblies())
+                {
+                    if (seen.Contains(name.FullName) || name.Name.StartsWith("System") || name.Name.StartsWith("Microsoft") || name.Name == "netstandard") continue;
+                    try { pending.Push(Assembly.Load(name)); } catch (FileNotFoundException) { }
+                }
+            }
         }
 
         #endregion
