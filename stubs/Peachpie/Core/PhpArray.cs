@@ -48,7 +48,6 @@ namespace Pchp.Core
     /// <summary>Enumerates an array in a <c>foreach</c>.</summary>
     public interface IPhpEnumerator : IEnumerator<KeyValuePair<IntStringKey, PhpValue>>
     {
-        PhpValue CurrentKey { get; }
         PhpValue CurrentValue { get; }
     }
 
@@ -134,7 +133,6 @@ namespace Pchp.Core
 
             public KeyValuePair<IntStringKey, PhpValue> Current => _items[_index];
             object IEnumerator.Current => Current;
-            public PhpValue CurrentKey => Current.Key.IsString ? (PhpValue)Current.Key.String : Current.Key.Integer;
             public PhpValue CurrentValue => Current.Value;
             public bool MoveNext() => ++_index < _items.Count;
             public void Reset() => _index = -1;

@@ -22,8 +22,6 @@ namespace Pchp.Core
 
         public static implicit operator PhpString(string value) => new PhpString(value);
 
-        public int Length => _bytes != null ? _bytes.Length : _text?.Length ?? 0;
-
         public byte[] ToBytes(Context ctx) => _bytes ?? Encoding.UTF8.GetBytes(_text ?? "");
 
         public string ToString(Context ctx) => _text ?? (_bytes == null ? "" : Encoding.UTF8.GetString(_bytes));

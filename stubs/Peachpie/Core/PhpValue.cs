@@ -101,10 +101,6 @@ namespace Pchp.Core
             _ => ToLong(),
         };
 
-        public PhpNumber ToNumber() => _type == PhpTypeCode.Double
-            || (IsString && Convert.IsNumericString(ToString(null), out bool isDouble) && isDouble)
-            ? PhpNumber.Create(ToDouble()) : PhpNumber.Create(ToLong());
-
         /// <summary>PHP's string conversion.</summary>
         public string ToString(Context ctx) => _type switch
         {
