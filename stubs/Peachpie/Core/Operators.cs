@@ -52,7 +52,6 @@ namespace Pchp.Core
         public static PhpString ToPhpString(PhpValue value, Context ctx)
             => value.Object is byte[] bytes ? new PhpString(bytes) : new PhpString(value.ToString(ctx));
 
-        public static string ToString(PhpValue value, Context ctx) => value.ToString(ctx);
         public static string ToString(PhpString value, Context ctx) => value.ToString(ctx);
         public static string ToString(long value) => value.ToString(CultureInfo.InvariantCulture);
 

@@ -76,8 +76,6 @@ namespace Pchp.Core
 
         public bool TryGetValue(IntStringKey key, out PhpValue value) => _items.TryGetValue(key, out value);
 
-        public bool ContainsKey(IntStringKey key) => _items.ContainsKey(key);
-
         public void AddValue(PhpValue value) => Add(new IntStringKey(_nextIndex), value);
 
         public IEnumerable<PhpValue> Values => _items.Values;
