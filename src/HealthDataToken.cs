@@ -49,7 +49,12 @@ public partial class HealthDataToken
 
         ctx.ExpectTypeDeclared<Sop.JWX.JWT.JWT>();
         ctx.ExpectTypeDeclared<Sop.JWX.JWS.Algorithm.HS256Algorithm>();
-        Sop.JWX.JWS.Algorithm.HS256Algorithm algorithm = new Sop.JWX.JWS.Algorithm.HS256Algorithm(ctx, (PhpString)"secret");
+        PhpValue secret = Pchp.Library.Environment.getenv(ctx, "JWT_SECRET");
+        if (!Convert.ToBoolean(secret))
+        {
+            throw new Pchp.Library.Spl.Exception("JWT secret not set", 0L, (Pchp.Library.Spl.Throwable)null);
+        }
+        Sop.JWX.JWS.Algorithm.HS256Algorithm algorithm = new Sop.JWX.JWS.Algorithm.HS256Algorithm(ctx, Convert.ToPhpString(secret, ctx));
 
         ctx.ExpectTypeDeclared<Sop.JWX.JWT.Header.Header>();
         Sop.JWX.JWT.Parameter.JWTParameter[] parameters = new Sop.JWX.JWT.Parameter.JWTParameter[1];

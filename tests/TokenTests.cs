@@ -20,11 +20,14 @@ namespace FhirQrGenerator.Tests
             var data = new PhpArray { { "name", "Hanako Yamada" }, { "url", "https://example.org/a" } };
             long before = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
 
+            Environment.SetEnvironmentVariable("JWT_SECRET", null);
+            Assert.Equal("JWT secret not set", Assert.Throws<Pchp.Library.Spl.Exception>(() => new HealthDataToken(ctx).createPEMToken(data, "patient-7")).Message);
+            Environment.SetEnvironmentVariable("JWT_SECRET", "a host's own signing key");
             var jwt = (Sop.JWX.JWT.JWT)new HealthDataToken(ctx).createPEMToken(data, "patient-7").Object;
 
             var parts = jwt.token().ToString().Split('.');
             Assert.Equal(3, parts.Length);
-            Assert.Equal(HMACSHA256.HashData(Encoding.UTF8.GetBytes("secret"), Encoding.UTF8.GetBytes(parts[0] + "." + parts[1])), FromBase64Url(parts[2]));
+            Assert.Equal(HMACSHA256.HashData(Encoding.UTF8.GetBytes("a host's own signing key"), Encoding.UTF8.GetBytes(parts[0] + "." + parts[1])), FromBase64Url(parts[2]));
             Assert.Equal("{\"zip\":\"DEF\",\"alg\":\"HS256\"}", Encoding.UTF8.GetString(FromBase64Url(parts[0])));
             string payload = Encoding.UTF8.GetString(FromBase64Url(parts[1]));
             Assert.Contains("\"data\":{\"name\":\"Hanako Yamada\",\"url\":\"https:\\/\\/example.org\\/a\"}", payload);

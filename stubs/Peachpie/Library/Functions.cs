@@ -147,6 +147,8 @@ namespace Pchp.Library
         public const long PHP_VERSION_ID = 80100;
         public const string PHP_EOL = "\n";
         public static readonly Func<Context, string> PHP_SAPI = ctx => "cli";
+
+        public static PhpValue getenv(Context ctx, string varname) => System.Environment.GetEnvironmentVariable(varname) is string value ? value : PhpValue.False;
     }
 
     public static class Options
