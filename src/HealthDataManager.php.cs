@@ -1,4 +1,4 @@
-namespace f
+namespace Scripts.FhirQrGenerator
 {
     #region HealthDataManager.php
 

@@ -1,4 +1,4 @@
-namespace g
+namespace Scripts.Config
 {
     #region testing.php
 

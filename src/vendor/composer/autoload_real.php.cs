@@ -1,7 +1,7 @@
 using System;
 using Pchp.Core;
 
-namespace af
+namespace Scripts.Composer
 {
     [Script("vendor/composer/autoload_real.php", 638039977625549846L)]
     public abstract class autoload_real_php

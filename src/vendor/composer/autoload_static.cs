@@ -18,7 +18,7 @@ namespace Composer.Autoload
             };
 
             return Closure.bind(
-                Pchp.Core.Operators.BuildClosure(ctx, af.autoload_static_php.InitializerRoutine, null, typeof(ComposerStaticInit0f004dd85c03cdf085379b6e359f9671).TypeHandle, null, Pchp.Core.PhpArray.Empty, uses),
+                Pchp.Core.Operators.BuildClosure(ctx, Scripts.Composer.autoload_static_php.InitializerRoutine, null, typeof(ComposerStaticInit0f004dd85c03cdf085379b6e359f9671).TypeHandle, null, Pchp.Core.PhpArray.Empty, uses),
                 null,
                 (Pchp.Core.PhpValue)"Composer\\Autoload\\ClassLoader");
         }

@@ -1,7 +1,7 @@
 using System;
 using Pchp.Core;
 
-namespace af
+namespace Scripts.Composer
 {
     [Script("vendor/composer/autoload_static.php", 638039977625549846L)]
     public abstract class autoload_static_php
@@ -12,7 +12,7 @@ namespace af
         public static long Main(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle @static)
         {
             ctx.OnInclude<autoload_static_php>();
-            ctx.DeclareType<Composer.Autoload.ComposerStaticInit0f004dd85c03cdf085379b6e359f9671>();
+            ctx.DeclareType<global::Composer.Autoload.ComposerStaticInit0f004dd85c03cdf085379b6e359f9671>();
             return 1L;
         }
 
@@ -21,8 +21,8 @@ namespace af
         /// <summary><c>function () use ($loader)</c>: hands the static prefixes and class map to the loader.</summary>
         private static PhpValue Initializer(Closure closure, PhpValue loader)
         {
-            var statics = Operators.Context(closure).GetStatics<Composer.Autoload.ComposerStaticInit0f004dd85c03cdf085379b6e359f9671._statics>();
-            var classLoader = (Composer.Autoload.ClassLoader)loader.Object;
+            var statics = Operators.Context(closure).GetStatics<global::Composer.Autoload.ComposerStaticInit0f004dd85c03cdf085379b6e359f9671._statics>();
+            var classLoader = (global::Composer.Autoload.ClassLoader)loader.Object;
             classLoader.prefixLengthsPsr4 = statics.prefixLengthsPsr4.DeepCopy().Array;
             classLoader.prefixDirsPsr4 = statics.prefixDirsPsr4.DeepCopy().Array;
             classLoader.classMap = statics.classMap.DeepCopy().Array;

@@ -2,7 +2,7 @@ using System;
 using Pchp.Core;
 using Pchp.Library;
 
-namespace af
+namespace Scripts.Composer
 {
     [Script("vendor/composer/installed.php", 638040006462090492L)]
     public abstract class installed_php

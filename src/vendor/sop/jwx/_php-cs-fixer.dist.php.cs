@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Pchp.Core;
 using Pchp.Core.Dynamic;
 using Pchp.Core.Utilities;
-namespace co
+namespace Scripts.JWX
 {
 	[Script("vendor/sop/jwx/.php-cs-fixer.dist.php", 637683226590000000L)]
 	public abstract class fp

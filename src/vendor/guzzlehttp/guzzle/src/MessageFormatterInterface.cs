@@ -4,7 +4,7 @@ using Pchp.Core.Reflection;
 
 
 
-namespace lornerex
+namespace Scripts.Guzzle
 {
     [ScriptAttribute("vendor/guzzlehttp/guzzle/src/MessageFormatterInterface.php",637972979670000000L)]
     public abstract class MessageFormatterInterface_php

@@ -1,4 +1,4 @@
-namespace m
+namespace Scripts.Common
 {
     #region BitMatrix.php
 

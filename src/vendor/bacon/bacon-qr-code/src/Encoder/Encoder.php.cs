@@ -1,4 +1,4 @@
-namespace o
+namespace Scripts.Encoder
 {
     #region Encoder.php
 

@@ -1,4 +1,4 @@
-namespace t
+namespace Scripts.Exception
 {
     #region InvalidArgumentException.php
 

@@ -1,4 +1,4 @@
-namespace bn
+namespace Scripts.ASN1
 {
     #region vendor\sop\asn1\lib\ASN1\DERData.php
 

@@ -1,6 +1,6 @@
 using System;
 using Pchp.Core;
-namespace ck
+namespace Scripts.GCM
 {
     [Script("vendor/sop/gcm/lib/GCM/AESGCM.php", 636942046530000000L)]
     public abstract class AESGCM_php

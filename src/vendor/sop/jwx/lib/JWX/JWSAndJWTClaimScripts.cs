@@ -1,11 +1,11 @@
-namespace cw
+namespace Scripts.JWX.JWK
 {
     [global::Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/TypedJWK.php", 637683226590000000L)]
     public abstract class TypedJWK_php
     {
         public static long bgt(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::cw.TypedJWK_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWK.TypedJWK_php>();
 
             ctx.DeclareType(global::Pchp.Core.Reflection.PhpTypeInfoExtension.GetPhpTypeInfo(typeof(global::Sop.JWX.JWK.TypedJWK<>).TypeHandle), "Sop\\JWX\\JWK\\TypedJWK");
 
@@ -15,14 +15,14 @@ namespace cw
         public static Pchp.Core.PhpValue bgu(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this) => bgt(ctx, locals, @this, nameof_this);
     }
 }
-namespace dd
+namespace Scripts.JWX.JWS.Algorithm
 {
     [global::Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWS/Algorithm/ECDSAAlgorithm.php", 637683226590000000L)]
     public abstract class ECDSAAlgorithm_php
     {
         public static long bgv(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dd.ECDSAAlgorithm_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWS.Algorithm.ECDSAAlgorithm_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWS.Algorithm.OpenSSLSignatureAlgorithm>();
 
@@ -39,7 +39,7 @@ namespace dd
     {
         public static long bgx(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dd.ES256Algorithm_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWS.Algorithm.ES256Algorithm_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWS.Algorithm.ECDSAAlgorithm>();
 
@@ -56,7 +56,7 @@ namespace dd
     {
         public static long bgz(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dd.ES384Algorithm_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWS.Algorithm.ES384Algorithm_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWS.Algorithm.ECDSAAlgorithm>();
 
@@ -73,7 +73,7 @@ namespace dd
     {
         public static long bhb(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dd.ES512Algorithm_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWS.Algorithm.ES512Algorithm_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWS.Algorithm.ECDSAAlgorithm>();
 
@@ -90,7 +90,7 @@ namespace dd
     {
         public static long bhd(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dd.HMACAlgorithm_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWS.Algorithm.HMACAlgorithm_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWS.SignatureAlgorithm>();
 
@@ -107,7 +107,7 @@ namespace dd
     {
         public static long bhf(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dd.HS256Algorithm_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWS.Algorithm.HS256Algorithm_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWS.Algorithm.HMACAlgorithm>();
 
@@ -124,7 +124,7 @@ namespace dd
     {
         public static long bhh(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dd.HS384Algorithm_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWS.Algorithm.HS384Algorithm_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWS.Algorithm.HMACAlgorithm>();
 
@@ -141,7 +141,7 @@ namespace dd
     {
         public static long bhj(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dd.HS512Algorithm_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWS.Algorithm.HS512Algorithm_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWS.Algorithm.HMACAlgorithm>();
 
@@ -158,7 +158,7 @@ namespace dd
     {
         public static long bhl(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dd.NoneAlgorithm_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWS.Algorithm.NoneAlgorithm_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWS.SignatureAlgorithm>();
 
@@ -175,7 +175,7 @@ namespace dd
     {
         public static long bhn(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dd.OpenSSLSignatureAlgorithm_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWS.Algorithm.OpenSSLSignatureAlgorithm_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWS.SignatureAlgorithm>();
 
@@ -192,7 +192,7 @@ namespace dd
     {
         public static long bhp(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dd.RS256Algorithm_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWS.Algorithm.RS256Algorithm_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWS.Algorithm.RSASSAPKCS1Algorithm>();
 
@@ -209,7 +209,7 @@ namespace dd
     {
         public static long bhr(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dd.RS384Algorithm_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWS.Algorithm.RS384Algorithm_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWS.Algorithm.RSASSAPKCS1Algorithm>();
 
@@ -226,7 +226,7 @@ namespace dd
     {
         public static long bht(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dd.RS512Algorithm_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWS.Algorithm.RS512Algorithm_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWS.Algorithm.RSASSAPKCS1Algorithm>();
 
@@ -243,7 +243,7 @@ namespace dd
     {
         public static long bhv(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dd.RSASSAPKCS1Algorithm_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWS.Algorithm.RSASSAPKCS1Algorithm_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWS.Algorithm.OpenSSLSignatureAlgorithm>();
 
@@ -260,7 +260,7 @@ namespace dd
     {
         public static long bhx(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dd.SignatureAlgorithmFactory_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWS.Algorithm.SignatureAlgorithmFactory_php>();
 
             ctx.DeclareType<global::Sop.JWX.JWS.Algorithm.SignatureAlgorithmFactory>();
 
@@ -270,14 +270,14 @@ namespace dd
         public static Pchp.Core.PhpValue bhy(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this) => bhx(ctx, locals, @this, nameof_this);
     }
 }
-namespace dc
+namespace Scripts.JWX.JWS
 {
     [global::Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWS/JWS.php", 637683226590000000L)]
     public abstract class JWS_php
     {
         public static long bhz(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dc.JWS_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWS.JWS_php>();
 
             ctx.DeclareType<global::Sop.JWX.JWS.JWS>();
 
@@ -292,7 +292,7 @@ namespace dc
     {
         public static long bib(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dc.SignatureAlgorithm_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWS.SignatureAlgorithm_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Parameter.AlgorithmParameterValue>();
 
@@ -306,14 +306,14 @@ namespace dc
         public static Pchp.Core.PhpValue bic(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this) => bib(ctx, locals, @this, nameof_this);
     }
 }
-namespace df
+namespace Scripts.JWX.JWT.Claim
 {
     [global::Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWT/Claim/AudienceClaim.php", 637683226590000000L)]
     public abstract class AudienceClaim_php
     {
         public static long bid(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::df.AudienceClaim_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWT.Claim.AudienceClaim_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Claim.RegisteredClaim>();
 
@@ -330,7 +330,7 @@ namespace df
     {
         public static long bif(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::df.Claim_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWT.Claim.Claim_php>();
 
             ctx.DeclareType<global::Sop.JWX.JWT.Claim.Claim>();
 
@@ -345,7 +345,7 @@ namespace df
     {
         public static long bih(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::df.ExpirationTimeClaim_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWT.Claim.ExpirationTimeClaim_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Claim.RegisteredClaim>();
 
@@ -361,14 +361,14 @@ namespace df
         public static Pchp.Core.PhpValue bii(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this) => bih(ctx, locals, @this, nameof_this);
     }
 }
-namespace dg
+namespace Scripts.JWX.JWT.Claim.Feature
 {
     [global::Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWT/Claim/Feature/NumericDateClaim.php", 637683226590000000L)]
     public abstract class NumericDateClaim_php
     {
         public static long bij(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dg.NumericDateClaim_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWT.Claim.Feature.NumericDateClaim_php>();
 
             ctx.DeclareType(global::Pchp.Core.Reflection.PhpTypeInfoExtension.GetPhpTypeInfo(typeof(global::Sop.JWX.JWT.Claim.Feature.NumericDateClaim<>).TypeHandle), "Sop\\JWX\\JWT\\Claim\\Feature\\NumericDateClaim");
 
@@ -383,7 +383,7 @@ namespace dg
     {
         public static long bil(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dg.ReferenceTimeValidation_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWT.Claim.Feature.ReferenceTimeValidation_php>();
 
             ctx.DeclareType(global::Pchp.Core.Reflection.PhpTypeInfoExtension.GetPhpTypeInfo(typeof(global::Sop.JWX.JWT.Claim.Feature.ReferenceTimeValidation<>).TypeHandle), "Sop\\JWX\\JWT\\Claim\\Feature\\ReferenceTimeValidation");
 
@@ -393,14 +393,14 @@ namespace dg
         public static Pchp.Core.PhpValue bim(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this) => bil(ctx, locals, @this, nameof_this);
     }
 }
-namespace df
+namespace Scripts.JWX.JWT.Claim
 {
     [global::Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWT/Claim/IssuedAtClaim.php", 637683226590000000L)]
     public abstract class IssuedAtClaim_php
     {
         public static long bin(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::df.IssuedAtClaim_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWT.Claim.IssuedAtClaim_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Claim.RegisteredClaim>();
 
@@ -419,7 +419,7 @@ namespace df
     {
         public static long bip(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::df.IssuerClaim_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWT.Claim.IssuerClaim_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Claim.RegisteredClaim>();
 
@@ -436,7 +436,7 @@ namespace df
     {
         public static long bir(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::df.JWTIDClaim_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWT.Claim.JWTIDClaim_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Claim.RegisteredClaim>();
 
@@ -453,7 +453,7 @@ namespace df
     {
         public static long biu(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::df.NotBeforeClaim_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWT.Claim.NotBeforeClaim_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Claim.RegisteredClaim>();
 
@@ -474,7 +474,7 @@ namespace df
     {
         public static long biw(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::df.RegisteredClaim_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWT.Claim.RegisteredClaim_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Claim.Claim>();
 
@@ -491,7 +491,7 @@ namespace df
     {
         public static long biy(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::df.SubjectClaim_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWT.Claim.SubjectClaim_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Claim.RegisteredClaim>();
 
@@ -508,7 +508,7 @@ namespace df
     {
         public static long bja(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::df.TypedClaims_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWT.Claim.TypedClaims_php>();
 
             ctx.DeclareType(global::Pchp.Core.Reflection.PhpTypeInfoExtension.GetPhpTypeInfo(typeof(global::Sop.JWX.JWT.Claim.TypedClaims<>).TypeHandle), "Sop\\JWX\\JWT\\Claim\\TypedClaims");
 
@@ -518,14 +518,14 @@ namespace df
         public static Pchp.Core.PhpValue bjb(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this) => bja(ctx, locals, @this, nameof_this);
     }
 }
-namespace dh
+namespace Scripts.JWX.JWT.Claim.Validator
 {
     [global::Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWT/Claim/Validator/ContainsValidator.php", 637683226590000000L)]
     public abstract class ContainsValidator_php
     {
         public static long bjc(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dh.ContainsValidator_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWT.Claim.Validator.ContainsValidator_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Claim.Validator.Validator>();
 
@@ -542,7 +542,7 @@ namespace dh
     {
         public static long bje(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dh.EqualsValidator_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWT.Claim.Validator.EqualsValidator_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Claim.Validator.Validator>();
 
@@ -559,7 +559,7 @@ namespace dh
     {
         public static long bjg(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dh.GreaterOrEqualValidator_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWT.Claim.Validator.GreaterOrEqualValidator_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Claim.Validator.Validator>();
 
@@ -576,7 +576,7 @@ namespace dh
     {
         public static long bji(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dh.GreaterValidator_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWT.Claim.Validator.GreaterValidator_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Claim.Validator.Validator>();
 
@@ -593,7 +593,7 @@ namespace dh
     {
         public static long bjk(global::Pchp.Core.Context ctx, global::Pchp.Core.PhpArray locals, object @this, global::System.RuntimeTypeHandle nameof_this)
         {
-            ctx.OnInclude<global::dh.LessOrEqualValidator_php>();
+            ctx.OnInclude<global::Scripts.JWX.JWT.Claim.Validator.LessOrEqualValidator_php>();
 
             ctx.ExpectTypeDeclared<global::Sop.JWX.JWT.Claim.Validator.Validator>();
 

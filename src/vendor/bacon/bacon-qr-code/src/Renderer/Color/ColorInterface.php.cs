@@ -1,4 +1,4 @@
-namespace w
+namespace Scripts.Color
 {
     #region ColorInterface.php
 

@@ -1,4 +1,4 @@
-namespace z
+namespace Scripts.Eye
 {
     #region CompositeEye.php
 

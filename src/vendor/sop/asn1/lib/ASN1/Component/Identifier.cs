@@ -1,4 +1,4 @@
-namespace bo
+namespace Scripts.ASN1.Component
 {
     #region vendor\sop\asn1\lib\ASN1\Component\Identifier.php
 

@@ -1,4 +1,4 @@
-namespace bp
+namespace Scripts.ASN1.Exception
 {
     #region vendor\sop\asn1\lib\ASN1\Exception\DecodeException.php
 

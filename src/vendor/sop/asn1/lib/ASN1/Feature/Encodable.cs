@@ -1,4 +1,4 @@
-namespace bq
+namespace Scripts.ASN1.Feature
 {
     #region vendor\sop\asn1\lib\ASN1\Feature\Encodable.php
 

@@ -1,4 +1,4 @@
-namespace br
+namespace Scripts.ASN1.Type
 {
     #region vendor\sop\asn1\lib\ASN1\Type\BaseString.php
 

@@ -2,7 +2,7 @@ using System;
 using Pchp.Core;
 using Pchp.Core.Reflection;
 
-namespace bz
+namespace Scripts.CryptoTypes.AlgorithmIdentifier
 {
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/AlgorithmIdentifier/SpecificAlgorithmIdentifier.php", 636941252310000000L)]
     public abstract class SpecificAlgorithmIdentifier_php

@@ -2,7 +2,7 @@ using System;
 using Pchp.Core;
 using Pchp.Core.Reflection;
 
-namespace cf
+namespace Scripts.CryptoTypes.Asymmetric
 {
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/Asymmetric/OneAsymmetricKey.php", 636941252310000000L)]
     public abstract class OneAsymmetricKey_php

@@ -2,7 +2,7 @@ using System;
 using Pchp.Core;
 using Pchp.Core.Reflection;
 
-namespace cf
+namespace Scripts.CryptoTypes.Asymmetric
 {
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/Asymmetric/PrivateKey.php", 636941252310000000L)]
     public abstract class PrivateKey_php

@@ -1,6 +1,6 @@
 using System;
 using Pchp.Core;
-namespace cf
+namespace Scripts.CryptoTypes.Asymmetric
 {
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/Asymmetric/PublicKeyInfo.php", 636941252310000000L)]
     public abstract class PublicKeyInfo_php

@@ -1,6 +1,6 @@
 using System;
 using Pchp.Core;
-namespace cj
+namespace Scripts.CryptoTypes.Signature
 {
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/Signature/GenericSignature.php", 636941252310000000L)]
     public abstract class GenericSignature_php

@@ -1,6 +1,6 @@
 using System;
 using Pchp.Core;
-namespace cl
+namespace Scripts.GCM.Cipher
 {
     [Script("vendor/sop/gcm/lib/GCM/Cipher/Cipher.php", 636942046530000000L)]
     public abstract class Cipher_php

@@ -1,6 +1,6 @@
 using System;
 using Pchp.Core;
-namespace cn
+namespace Scripts.GCM.Exception
 {
     [Script("vendor/sop/gcm/lib/GCM/Exception/AuthenticationException.php", 636942046530000000L)]
     public abstract class AuthenticationException_php

@@ -1,6 +1,6 @@
 using System;
 using Pchp.Core;
-namespace cp
+namespace Scripts.JWX.JWA
 {
     [Script("vendor/sop/jwx/lib/JWX/JWA/JWA.php", 637683226590000000L)]
     public abstract class JWA_php

@@ -1,6 +1,6 @@
 using System;
 using Pchp.Core;
-namespace cq
+namespace Scripts.JWX.JWE
 {
     [Script("vendor/sop/jwx/lib/JWX/JWE/CompressionAlgorithm.php", 637683226590000000L)]
     public abstract class CompressionAlgorithm_php

@@ -2,7 +2,7 @@ using System;
 using Pchp.Core.Utilities;
 
 
-namespace cq
+namespace Scripts.JWX.JWE
 {
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/JWE.php", 637683226590000000L)]
     public abstract class JWE_php

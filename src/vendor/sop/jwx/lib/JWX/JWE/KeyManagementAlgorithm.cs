@@ -1,10 +1,8 @@
 using System;
-using cy;
-using cx;
 using Pchp.Core.Utilities;
 
 
-namespace cq
+namespace Scripts.JWX.JWE
 {
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyManagementAlgorithm.php", 637683226590000000L)]
     public abstract class KeyManagementAlgorithm_php

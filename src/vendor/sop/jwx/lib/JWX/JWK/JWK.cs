@@ -2,7 +2,7 @@ using System;
 using Pchp.Core.Utilities;
 
 
-namespace cw
+namespace Scripts.JWX.JWK
 {
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/JWK.php", 637683226590000000L)]
     public abstract class JWK_php

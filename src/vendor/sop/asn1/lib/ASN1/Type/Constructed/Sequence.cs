@@ -1,4 +1,4 @@
-namespace bt
+namespace Scripts.ASN1.Type.Constructed
 {
     #region vendor\sop\asn1\lib\ASN1\Type\Constructed\Sequence.php
 

@@ -1,6 +1,6 @@
 using Pchp.Core.Reflection;
 
-namespace bu
+namespace Scripts.ASN1.Type.Primitive
 {
     #region vendor\sop\asn1\lib\ASN1\Type\Primitive\BitString.php
 

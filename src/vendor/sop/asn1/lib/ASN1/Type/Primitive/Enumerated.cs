@@ -1,4 +1,4 @@
-namespace bu
+namespace Scripts.ASN1.Type.Primitive
 {
     #region vendor\sop\asn1\lib\ASN1\Type\Primitive\Enumerated.php
 

@@ -2,7 +2,7 @@ using System;
 using Pchp.Core;
 using Pchp.Core.Reflection;
 
-namespace cd
+namespace Scripts.CryptoTypes.AlgorithmIdentifier.Hash
 {
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/AlgorithmIdentifier/Hash/SHA512AlgorithmIdentifier.php", 636941252310000000L)]
     public abstract class SHA512AlgorithmIdentifier_php

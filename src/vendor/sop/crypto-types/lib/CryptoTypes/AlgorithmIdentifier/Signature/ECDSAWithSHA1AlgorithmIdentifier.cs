@@ -2,7 +2,7 @@ using System;
 using Pchp.Core;
 using Pchp.Core.Reflection;
 
-namespace ce
+namespace Scripts.CryptoTypes.AlgorithmIdentifier.Signature
 {
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/AlgorithmIdentifier/Signature/ECDSAWithSHA1AlgorithmIdentifier.php", 636941252310000000L)]
     public abstract class ECDSAWithSHA1AlgorithmIdentifier_php

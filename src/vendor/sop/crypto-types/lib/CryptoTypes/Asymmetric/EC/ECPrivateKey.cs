@@ -2,7 +2,7 @@ using System;
 using Pchp.Core;
 using Pchp.Core.Reflection;
 
-namespace cg
+namespace Scripts.CryptoTypes.Asymmetric.EC
 {
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/Asymmetric/EC/ECPrivateKey.php", 636941252310000000L)]
     public abstract class ECPrivateKey_php

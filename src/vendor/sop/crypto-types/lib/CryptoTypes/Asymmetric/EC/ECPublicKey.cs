@@ -3,7 +3,7 @@ using System.Reflection;
 using Pchp.Core;
 using Pchp.Core.Reflection;
 
-namespace cg
+namespace Scripts.CryptoTypes.Asymmetric.EC
 {
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/Asymmetric/EC/ECPublicKey.php", 636941252310000000L)]
     public abstract class ECPublicKey_php

@@ -4,7 +4,7 @@ using Pchp.Core;
 using Pchp.Core.Dynamic;
 using Pchp.Core.Reflection;
 using Pchp.Core.Utilities;
-namespace ci
+namespace Scripts.CryptoTypes.Asymmetric.RSA
 {
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/Asymmetric/RSA/RSAPrivateKey.php", 636941252310000000L)]
     public abstract class RSAPrivateKey_php

@@ -1,6 +1,6 @@
 using System;
 using Pchp.Core;
-namespace ci
+namespace Scripts.CryptoTypes.Asymmetric.RSA
 {
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/Asymmetric/RSA/RSAPublicKey.php", 636941252310000000L)]
     public abstract class RSAPublicKey_php

@@ -1,6 +1,6 @@
 using System;
 using Pchp.Core;
-namespace cm
+namespace Scripts.GCM.Cipher.AES
 {
     [Script("vendor/sop/gcm/lib/GCM/Cipher/AES/AES128Cipher.php", 636942046530000000L)]
     public abstract class AES128Cipher_php

@@ -1,6 +1,6 @@
 using System;
 using Pchp.Core;
-namespace cr
+namespace Scripts.JWX.JWE.CompressionAlgorithm
 {
     [Script("vendor/sop/jwx/lib/JWX/JWE/CompressionAlgorithm/DeflateAlgorithm.php", 637683226590000000L)]
     public abstract class DeflateAlgorithm_php

@@ -1,6 +1,6 @@
 using System;
 using Pchp.Core;
-namespace cs
+namespace Scripts.JWX.JWE.EncryptionAlgorithm
 {
     [Script("vendor/sop/jwx/lib/JWX/JWE/EncryptionAlgorithm/A128CBCHS256Algorithm.php", 637683226590000000L)]
     public abstract class A128CBCHS256Algorithm_php

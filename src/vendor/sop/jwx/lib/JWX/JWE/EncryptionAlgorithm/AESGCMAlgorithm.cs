@@ -1,9 +1,8 @@
 using System;
-using cs;
 using Pchp.Core.Utilities;
 
 
-namespace cs
+namespace Scripts.JWX.JWE.EncryptionAlgorithm
 {
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/EncryptionAlgorithm/AESGCMAlgorithm.php", 637683226590000000L)]
     public abstract class AESGCMAlgorithm_php

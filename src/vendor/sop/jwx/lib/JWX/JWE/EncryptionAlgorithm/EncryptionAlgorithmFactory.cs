@@ -2,7 +2,7 @@ using System;
 using Pchp.Core.Utilities;
 
 
-namespace cs
+namespace Scripts.JWX.JWE.EncryptionAlgorithm
 {
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/EncryptionAlgorithm/EncryptionAlgorithmFactory.php", 637683226590000000L)]
     public abstract class EncryptionAlgorithmFactory_php

@@ -2,7 +2,7 @@ using System;
 using Pchp.Core.Utilities;
 
 
-namespace ct
+namespace Scripts.JWX.JWE.Exception
 {
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/Exception/AuthenticationException.php", 637683226590000000L)]
     public abstract class AuthenticationException_php

@@ -1,11 +1,8 @@
 using System;
-using cu;
-using cw;
-using cv;
 using Pchp.Core.Utilities;
 
 
-namespace cu
+namespace Scripts.JWX.JWE.KeyAlgorithm
 {
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/AESGCMKWAlgorithm.php", 637683226590000000L)]
     public abstract class AESGCMKWAlgorithm_php

@@ -1,9 +1,8 @@
 using System;
-using cu;
 using Pchp.Core.Utilities;
 
 
-namespace cu
+namespace Scripts.JWX.JWE.KeyAlgorithm
 {
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/DirectCEKAlgorithm.php", 637683226590000000L)]
     public abstract class DirectCEKAlgorithm_php

@@ -2,7 +2,7 @@ using System;
 using Pchp.Core.Utilities;
 
 
-namespace cu
+namespace Scripts.JWX.JWE.KeyAlgorithm
 {
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/KeyAlgorithmFactory.php", 637683226590000000L)]
     public abstract class KeyAlgorithmFactory_php

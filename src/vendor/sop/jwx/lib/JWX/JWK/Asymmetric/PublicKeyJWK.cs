@@ -2,7 +2,7 @@ using System;
 using Pchp.Core.Utilities;
 
 
-namespace cx
+namespace Scripts.JWX.JWK.Asymmetric
 {
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/Asymmetric/PublicKeyJWK.php", 637683226590000000L)]
     public abstract class PublicKeyJWK_php

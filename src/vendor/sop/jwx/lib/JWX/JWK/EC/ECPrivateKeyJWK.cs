@@ -1,9 +1,8 @@
 using System;
-using cx;
 using Pchp.Core.Utilities;
 
 
-namespace cy
+namespace Scripts.JWX.JWK.EC
 {
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/EC/ECPrivateKeyJWK.php", 637683226590000000L)]
     public abstract class ECPrivateKeyJWK_php

@@ -1,7 +1,7 @@
 using System;
 using Pchp.Core.Utilities;
 
-namespace cv
+namespace Scripts.JWX.JWE.KeyAlgorithm.Feature
 {
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/Feature/RandomCEK.php", 637683226590000000L)]
     public abstract class RandomCEK_php
