@@ -26,7 +26,7 @@ namespace Scripts.Composer
         /// <summary>
         /// Top level statements.
         /// </summary>
-        public static PhpArray qb(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle @static)
+        public static PhpArray Main(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle @static)
         {
             ctx.OnInclude<installed_php>();
             PhpArray result = new PhpArray {
@@ -251,6 +251,6 @@ namespace Scripts.Composer
             return result;
         }
 
-        public static PhpValue qc(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle @static) => qb(ctx, locals, @this, @static);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle @static) => Main(ctx, locals, @this, @static);
     }
 }

@@ -14,7 +14,7 @@ namespace Scripts.JWX
 		private static readonly CallSite<Func<CallSite, PhpValue, Context, CallerTypeParam, PhpArray, PhpValue>> setRulesSite;
 		internal static PhpArray rules;
 
-		public static PhpValue bbh(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+		public static PhpValue Main(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
 		{
 			ctx.OnInclude<fp>();
 			locals.SetItemValue(new IntStringKey("finder"), inSite.Target.Invoke((CallSite)inSite, createSite.Target.Invoke((CallSite)createSite, @this, new TargetTypeParam(ctx.GetDeclaredTypeOrThrow("PhpCsFixer\\Finder", true)), ctx, new CallerTypeParam(_)), ctx, new CallerTypeParam(_), ctx.RootPath + Operators.NormalizePath("/vendor/sop/jwx")));

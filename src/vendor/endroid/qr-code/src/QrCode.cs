@@ -10,7 +10,7 @@ namespace Endroid.QrCode
     [Script("vendor/endroid/qr-code/src/QrCode.php", 638023708970000000L)]
     public abstract class QrCode_php
     {
-        public static long uc(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<QrCode_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.QrCodeInterface>();
@@ -19,6 +19,6 @@ namespace Endroid.QrCode
             return 1L;
         }
 
-        public static PhpValue ud(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => uc(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

@@ -10,7 +10,7 @@ namespace Endroid.QrCode
     [Script("vendor/endroid/qr-code/src/QrCodeInterface.php", 638023708970000000L)]
     public abstract class QrCodeInterface_php
     {
-        public static long ue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<QrCodeInterface_php>();
             ctx.DeclareType<Endroid.QrCode.QrCodeInterface>();
@@ -18,6 +18,6 @@ namespace Endroid.QrCode
             return 1L;
         }
 
-        public static PhpValue uf(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => ue(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

@@ -10,7 +10,7 @@ namespace Endroid.QrCode
     [Script("vendor/endroid/qr-code/src/WritableInterface.php", 638023708970000000L)]
     public abstract class WritableInterface_php
     {
-        public static long uq(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<WritableInterface_php>();
             ctx.DeclareType<WritableInterface>();
@@ -18,6 +18,6 @@ namespace Endroid.QrCode
             return 1L;
         }
 
-        public static PhpValue ur(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => uq(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

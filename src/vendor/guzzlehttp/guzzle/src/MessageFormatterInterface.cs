@@ -13,11 +13,11 @@ namespace Scripts.Guzzle
         /// Entry point of PHP script <tt>vendor/guzzlehttp/guzzle/src/MessageFormatterInterface.php</tt>.
         /// </summary>
         /// <returns>Global code return value.</returns>
-        public static long ach(Context ctx,PhpArray locals,object @this,RuntimeTypeHandle caller){ctx.OnInclude<MessageFormatterInterface_php>();
+        public static long Main(Context ctx,PhpArray locals,object @this,RuntimeTypeHandle caller){ctx.OnInclude<MessageFormatterInterface_php>();
             ctx.DeclareType<GuzzleHttp.MessageFormatterInterface>();
             return 1;
          }
 
-        public static PhpValue aci(Context ctx,PhpArray locals,object @this,RuntimeTypeHandle caller) => ach(ctx,locals,@this,caller);
+        public static PhpValue MainValue(Context ctx,PhpArray locals,object @this,RuntimeTypeHandle caller) => Main(ctx,locals,@this,caller);
     }
 }

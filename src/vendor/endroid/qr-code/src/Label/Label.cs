@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Label
     [Script("vendor/endroid/qr-code/src/Label/Label.php", 638023708970000000L)]
     public abstract class Label_php
     {
-        public static long ti(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<Label_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.Label.LabelInterface>();
@@ -19,6 +19,6 @@ namespace Endroid.QrCode.Label
             return 1L;
         }
 
-        public static PhpValue tj(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => ti(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Label
     [Script("vendor/endroid/qr-code/src/Label/LabelInterface.php", 638023708970000000L)]
     public abstract class LabelInterface_php
     {
-        public static long tk(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<LabelInterface_php>();
             ctx.DeclareType<Endroid.QrCode.Label.LabelInterface>();
@@ -18,6 +18,6 @@ namespace Endroid.QrCode.Label
             return 1L;
         }
 
-        public static PhpValue tl(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => tk(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Logo
     [Script("vendor/endroid/qr-code/src/Logo/Logo.php", 638023708970000000L)]
     public abstract class Logo_php
     {
-        public static long tq(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<Logo_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.Logo.LogoInterface>();
@@ -19,6 +19,6 @@ namespace Endroid.QrCode.Logo
             return 1L;
         }
 
-        public static PhpValue tr(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => tq(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

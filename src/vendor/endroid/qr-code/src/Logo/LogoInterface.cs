@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Logo
     [Script("vendor/endroid/qr-code/src/Logo/LogoInterface.php", 638023708970000000L)]
     public abstract class LogoInterface_php
     {
-        public static long tt(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<LogoInterface_php>();
             ctx.DeclareType<Endroid.QrCode.Logo.LogoInterface>();
@@ -18,6 +18,6 @@ namespace Endroid.QrCode.Logo
             return 1L;
         }
 
-        public static PhpValue tu(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => tt(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Matrix
     [Script("vendor/endroid/qr-code/src/Matrix/Matrix.php", 638023708970000000L)]
     public abstract class Matrix_php
     {
-        public static long tv(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<Matrix_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.Matrix.MatrixInterface>();
@@ -19,6 +19,6 @@ namespace Endroid.QrCode.Matrix
             return 1L;
         }
 
-        public static PhpValue tw(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => tv(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Matrix
     [Script("vendor/endroid/qr-code/src/Matrix/MatrixFactoryInterface.php", 638023708970000000L)]
     public abstract class MatrixFactoryInterface_php
     {
-        public static long tx(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<MatrixFactoryInterface_php>();
             ctx.DeclareType<Endroid.QrCode.Matrix.MatrixFactoryInterface>();
@@ -18,6 +18,6 @@ namespace Endroid.QrCode.Matrix
             return 1L;
         }
 
-        public static PhpValue ty(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => tx(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

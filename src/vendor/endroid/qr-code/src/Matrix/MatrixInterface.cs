@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Matrix
     [Script("vendor/endroid/qr-code/src/Matrix/MatrixInterface.php", 638023708970000000L)]
     public abstract class MatrixInterface_php
     {
-        public static long ua(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<MatrixInterface_php>();
             ctx.DeclareType<Endroid.QrCode.Matrix.MatrixInterface>();
@@ -18,6 +18,6 @@ namespace Endroid.QrCode.Matrix
             return 1L;
         }
 
-        public static PhpValue ub(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => ua(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

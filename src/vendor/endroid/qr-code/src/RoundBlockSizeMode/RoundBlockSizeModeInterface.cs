@@ -10,7 +10,7 @@ namespace Endroid.QrCode.RoundBlockSizeMode
     [Script("vendor/endroid/qr-code/src/RoundBlockSizeMode/RoundBlockSizeModeInterface.php", 638023708970000000L)]
     public abstract class RoundBlockSizeModeInterface_php
     {
-        public static long ui(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<RoundBlockSizeModeInterface_php>();
             ctx.DeclareType<Endroid.QrCode.RoundBlockSizeMode.RoundBlockSizeModeInterface>();
@@ -18,6 +18,6 @@ namespace Endroid.QrCode.RoundBlockSizeMode
             return 1L;
         }
 
-        public static PhpValue uj(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => ui(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

@@ -10,7 +10,7 @@ namespace Endroid.QrCode.RoundBlockSizeMode
     [Script("vendor/endroid/qr-code/src/RoundBlockSizeMode/RoundBlockSizeModeNone.php", 638023708970000000L)]
     public abstract class RoundBlockSizeModeNone_php
     {
-        public static long um(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<RoundBlockSizeModeNone_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.RoundBlockSizeMode.RoundBlockSizeModeInterface>();
@@ -19,6 +19,6 @@ namespace Endroid.QrCode.RoundBlockSizeMode
             return 1L;
         }
 
-        public static PhpValue un(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => um(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

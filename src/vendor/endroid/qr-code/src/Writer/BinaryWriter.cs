@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Writer
     [Script("vendor/endroid/qr-code/src/Writer/BinaryWriter.php", 638023708970000000L)]
     public abstract class BinaryWriter_php
     {
-        public static long us(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<BinaryWriter_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.WriterInterface>();
@@ -19,6 +19,6 @@ namespace Endroid.QrCode.Writer
             return 1L;
         }
 
-        public static PhpValue ut(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => us(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Writer
     [Script("vendor/endroid/qr-code/src/Writer/DebugWriter.php", 638023708970000000L)]
     public abstract class DebugWriter_php
     {
-        public static long uw(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<DebugWriter_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.WriterInterface>();
@@ -20,6 +20,6 @@ namespace Endroid.QrCode.Writer
             return 1L;
         }
 
-        public static PhpValue uz(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => uw(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Writer
     [Script("vendor/endroid/qr-code/src/Writer/EpsWriter.php", 638023708970000000L)]
     public abstract class EpsWriter_php
     {
-        public static long va(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<EpsWriter_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.WriterInterface>();
@@ -19,6 +19,6 @@ namespace Endroid.QrCode.Writer
             return 1L;
         }
 
-        public static PhpValue vb(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => va(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Writer
     [Script("vendor/endroid/qr-code/src/Writer/PdfWriter.php", 638023708970000000L)]
     public abstract class PdfWriter_php
     {
-        public static long vc(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<PdfWriter_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.WriterInterface>();
@@ -19,6 +19,6 @@ namespace Endroid.QrCode.Writer
             return 1L;
         }
 
-        public static PhpValue vd(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => vc(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Writer
     [Script("vendor/endroid/qr-code/src/Writer/PngWriter.php", 638023708970000000L)]
     public abstract class PngWriter_php
     {
-        public static long ve(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<PngWriter_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.WriterInterface>();
@@ -20,6 +20,6 @@ namespace Endroid.QrCode.Writer
             return 1L;
         }
 
-        public static PhpValue vf(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => ve(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Writer
     [Script("vendor/endroid/qr-code/src/Writer/SvgWriter.php", 638023708970000000L)]
     public abstract class SvgWriter_php
     {
-        public static long wa(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<SvgWriter_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.WriterInterface>();
@@ -19,6 +19,6 @@ namespace Endroid.QrCode.Writer
             return 1L;
         }
 
-        public static PhpValue wb(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => wa(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

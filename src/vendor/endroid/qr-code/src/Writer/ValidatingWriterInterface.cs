@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Writer
     [Script("vendor/endroid/qr-code/src/Writer/ValidatingWriterInterface.php", 638023708970000000L)]
     public abstract class ValidatingWriterInterface_php
     {
-        public static long wc(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<ValidatingWriterInterface_php>();
             ctx.DeclareType<Endroid.QrCode.Writer.ValidatingWriterInterface>();
@@ -18,6 +18,6 @@ namespace Endroid.QrCode.Writer
             return 1L;
         }
 
-        public static PhpValue wd(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => wc(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

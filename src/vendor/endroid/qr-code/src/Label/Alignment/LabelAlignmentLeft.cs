@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Label.Alignment
     [Script("vendor/endroid/qr-code/src/Label/Alignment/LabelAlignmentLeft.php", 638023708970000000L)]
     public abstract class LabelAlignmentLeft_php
     {
-        public static long sw(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<LabelAlignmentLeft_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.Label.Alignment.LabelAlignmentInterface>();
@@ -19,6 +19,6 @@ namespace Endroid.QrCode.Label.Alignment
             return 1L;
         }
 
-        public static PhpValue sx(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => sw(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

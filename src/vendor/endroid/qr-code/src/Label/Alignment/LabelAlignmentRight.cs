@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Label.Alignment
     [Script("vendor/endroid/qr-code/src/Label/Alignment/LabelAlignmentRight.php", 638023708970000000L)]
     public abstract class LabelAlignmentRight_php
     {
-        public static long sy(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<LabelAlignmentRight_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.Label.Alignment.LabelAlignmentInterface>();
@@ -19,6 +19,6 @@ namespace Endroid.QrCode.Label.Alignment
             return 1L;
         }
 
-        public static PhpValue sz(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => sy(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Label.Font
     [Script("vendor/endroid/qr-code/src/Label/Font/FontInterface.php", 638023708970000000L)]
     public abstract class FontInterface_php
     {
-        public static long tc(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<FontInterface_php>();
             ctx.DeclareType<Endroid.QrCode.Label.Font.FontInterface>();
@@ -18,6 +18,6 @@ namespace Endroid.QrCode.Label.Font
             return 1L;
         }
 
-        public static PhpValue td(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => tc(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

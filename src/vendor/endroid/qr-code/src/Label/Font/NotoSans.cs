@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Label.Font
     [Script("vendor/endroid/qr-code/src/Label/Font/NotoSans.php", 638023708970000000L)]
     public abstract class NotoSans_php
     {
-        public static long te(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<NotoSans_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.Label.Font.FontInterface>();
@@ -19,6 +19,6 @@ namespace Endroid.QrCode.Label.Font
             return 1L;
         }
 
-        public static PhpValue tf(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => te(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

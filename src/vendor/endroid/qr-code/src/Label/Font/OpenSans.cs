@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Label.Font
     [Script("vendor/endroid/qr-code/src/Label/Font/OpenSans.php", 638023708970000000L)]
     public abstract class OpenSans_php
     {
-        public static long tg(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<OpenSans_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.Label.Font.FontInterface>();
@@ -19,6 +19,6 @@ namespace Endroid.QrCode.Label.Font
             return 1L;
         }
 
-        public static PhpValue th(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => tg(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Label.Margin
     [Script("vendor/endroid/qr-code/src/Label/Margin/Margin.php", 638023708970000000L)]
     public abstract class Margin_php
     {
-        public static long tm(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<Margin_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.Label.Margin.MarginInterface>();
@@ -19,6 +19,6 @@ namespace Endroid.QrCode.Label.Margin
             return 1L;
         }
 
-        public static PhpValue tn(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => tm(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Label.Margin
     [Script("vendor/endroid/qr-code/src/Label/Margin/MarginInterface.php", 638023708970000000L)]
     public abstract class MarginInterface_php
     {
-        public static long to(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<MarginInterface_php>();
             ctx.DeclareType<Endroid.QrCode.Label.Margin.MarginInterface>();
@@ -18,6 +18,6 @@ namespace Endroid.QrCode.Label.Margin
             return 1L;
         }
 
-        public static PhpValue tp(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => to(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Writer.Result
     [Script("vendor/endroid/qr-code/src/Writer/Result/AbstractResult.php", 638023708970000000L)]
     public abstract class AbstractResult_php
     {
-        public static long vg(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<AbstractResult_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.Result.ResultInterface>();
@@ -19,6 +19,6 @@ namespace Endroid.QrCode.Writer.Result
             return 1L;
         }
 
-        public static PhpValue vh(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => vg(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

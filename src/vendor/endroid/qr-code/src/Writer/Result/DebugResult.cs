@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Writer.Result
     [Script("vendor/endroid/qr-code/src/Writer/Result/DebugResult.php", 638023708970000000L)]
     public abstract class DebugResult_php
     {
-        public static long vm(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<DebugResult_php>();
             ctx.ExpectTypeDeclared<Endroid.QrCode.Writer.Result.AbstractResult>();
@@ -19,6 +19,6 @@ namespace Endroid.QrCode.Writer.Result
             return 1L;
         }
 
-        public static PhpValue vn(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => vm(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

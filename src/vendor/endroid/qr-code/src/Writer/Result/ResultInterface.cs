@@ -10,7 +10,7 @@ namespace Endroid.QrCode.Writer.Result
     [Script("vendor/endroid/qr-code/src/Writer/Result/ResultInterface.php", 638023708970000000L)]
     public abstract class ResultInterface_php
     {
-        public static long vu(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
+        public static long Main(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_)
         {
             ctx.OnInclude<ResultInterface_php>();
             ctx.DeclareType<Endroid.QrCode.Writer.Result.ResultInterface>();
@@ -18,6 +18,6 @@ namespace Endroid.QrCode.Writer.Result
             return 1L;
         }
 
-        public static PhpValue vv(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => vu(ctx, locals_, @this, self_);
+        public static PhpValue MainValue(Context ctx, PhpArray locals_, object @this, RuntimeTypeHandle self_) => Main(ctx, locals_, @this, self_);
     }
 }

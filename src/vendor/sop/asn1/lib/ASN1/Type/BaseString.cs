@@ -5,7 +5,7 @@ namespace Scripts.ASN1.Type
     [global::Pchp.Core.ScriptAttribute("vendor/sop/asn1/lib/ASN1/Type/BaseString.php", 637806785310000000L)]
     public abstract class BaseString_php
     {
-        public static long aqm(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) /* BaseString*/
+        public static long Main(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static)
         {
             @C.OnInclude<BaseString_php>();
             @C.ExpectTypeDeclared<global::Sop.ASN1.Element>();
@@ -14,7 +14,7 @@ namespace Scripts.ASN1.Type
             return 1L;
         }
 
-        public static global::Pchp.Core.PhpValue aqn(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => /* BaseString*/ aqm(@C, @__SESSION, @this, @static);
+        public static global::Pchp.Core.PhpValue MainValue(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => Main(@C, @__SESSION, @this, @static);
     }
 
     #endregion

@@ -5,7 +5,7 @@ namespace Scripts.CryptoTypes.Signature
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/Signature/ECSignature.php", 636941252310000000L)]
     public abstract class ECSignature_php
     {
-        public static long bac(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        public static long Main(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
         {
             ctx.OnInclude<ECSignature_php>();
             
@@ -13,6 +13,6 @@ namespace Scripts.CryptoTypes.Signature
             ctx.DeclareType<global::Sop.CryptoTypes.Signature.ECSignature>();
             return 1;
         }
-        public static PhpValue bad(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bac(ctx, locals, @this, _);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => Main(ctx, locals, @this, _);
     }
 }

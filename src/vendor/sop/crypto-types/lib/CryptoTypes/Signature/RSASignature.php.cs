@@ -5,7 +5,7 @@ namespace Scripts.CryptoTypes.Signature
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/Signature/RSASignature.php", 636941252310000000L)]
     public abstract class RSASignature_php
     {
-        public static long bag(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        public static long Main(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
         {
             ctx.OnInclude<RSASignature_php>();
             
@@ -13,6 +13,6 @@ namespace Scripts.CryptoTypes.Signature
             ctx.DeclareType<global::Sop.CryptoTypes.Signature.RSASignature>();
             return 1;
         }
-        public static PhpValue bah(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bag(ctx, locals, @this, _);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => Main(ctx, locals, @this, _);
     }
 }

@@ -5,13 +5,13 @@ namespace Scripts.CryptoTypes.Signature
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/Signature/Signature.php", 636941252310000000L)]
     public abstract class Signature_php
     {
-        public static long bai(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        public static long Main(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
         {
             ctx.OnInclude<Signature_php>();
             
             ctx.DeclareType<global::Sop.CryptoTypes.Signature.Signature>();
             return 1;
         }
-        public static PhpValue baj(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bai(ctx, locals, @this, _);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => Main(ctx, locals, @this, _);
     }
 }

@@ -5,7 +5,7 @@ namespace Scripts.JWX.JWE
     [Script("vendor/sop/jwx/lib/JWX/JWE/CompressionAlgorithm.php", 637683226590000000L)]
     public abstract class CompressionAlgorithm_php
     {
-        public static long bbk(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        public static long Main(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
         {
             ctx.OnInclude<CompressionAlgorithm_php>();
             
@@ -14,6 +14,6 @@ namespace Scripts.JWX.JWE
             ctx.DeclareType<global::Sop.JWX.JWE.CompressionAlgorithm>();
             return 1;
         }
-        public static PhpValue bbl(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bbk(ctx, locals, @this, _);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => Main(ctx, locals, @this, _);
     }
 }

@@ -5,7 +5,7 @@ namespace Scripts.JWX.JWE
     [Script("vendor/sop/jwx/lib/JWX/JWE/ContentEncryptionAlgorithm.php", 637683226590000000L)]
     public abstract class ContentEncryptionAlgorithm_php
     {
-        public static long bbq(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        public static long Main(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
         {
             ctx.OnInclude<ContentEncryptionAlgorithm_php>();
             
@@ -14,6 +14,6 @@ namespace Scripts.JWX.JWE
             ctx.DeclareType<global::Sop.JWX.JWE.ContentEncryptionAlgorithm>();
             return 1;
         }
-        public static PhpValue bbr(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bbq(ctx, locals, @this, _);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => Main(ctx, locals, @this, _);
     }
 }

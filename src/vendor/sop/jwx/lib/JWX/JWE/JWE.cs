@@ -7,14 +7,14 @@ namespace Scripts.JWX.JWE
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/JWE.php", 637683226590000000L)]
     public abstract class JWE_php
     {
-        public static long bcm(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
             System.RuntimeTypeHandle self)
         {
             ctx.OnInclude<JWE_php>();
             ctx.DeclareType<Sop.JWX.JWE.JWE>();
             return 1;
         }
-        public static Pchp.Core.PhpValue bcn(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
-            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bcm(ctx, locals, @this, self);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)Main(ctx, locals, @this, self);
     }
 }

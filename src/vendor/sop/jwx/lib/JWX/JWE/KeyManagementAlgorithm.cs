@@ -7,7 +7,7 @@ namespace Scripts.JWX.JWE
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyManagementAlgorithm.php", 637683226590000000L)]
     public abstract class KeyManagementAlgorithm_php
     {
-        public static long bdy(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
             System.RuntimeTypeHandle self)
         {
             ctx.OnInclude<KeyManagementAlgorithm_php>();
@@ -17,7 +17,7 @@ namespace Scripts.JWX.JWE
             ctx.DeclareType<Sop.JWX.JWE.KeyManagementAlgorithm>();
             return 1;
         }
-        public static Pchp.Core.PhpValue bdz(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
-            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bdy(ctx, locals, @this, self);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)Main(ctx, locals, @this, self);
     }
 }

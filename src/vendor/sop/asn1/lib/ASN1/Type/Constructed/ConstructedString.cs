@@ -12,7 +12,7 @@ namespace Scripts.ASN1.Type.Constructed
         /// <summary>
         /// Class: Sop\ASN1\Type\Constructed\ConstructedString<br/>
         /// </summary>
-        public static long aqr(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) /* ConstructedString*/
+        public static long Main(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static)
         {
             @C.OnInclude<ConstructedString_php>();
             @C.ExpectTypeDeclared<global::Sop.ASN1.Type.Structure>();
@@ -30,7 +30,7 @@ namespace Scripts.ASN1.Type.Constructed
 
         #endregion
 
-        public static global::Pchp.Core.PhpValue aqt(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => /* ConstructedString*/ aqr(@C, @__SESSION, @this, @static);
+        public static global::Pchp.Core.PhpValue MainValue(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => Main(@C, @__SESSION, @this, @static);
     }
 
     #endregion

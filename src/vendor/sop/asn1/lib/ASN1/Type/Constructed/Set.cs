@@ -45,7 +45,7 @@ namespace Scripts.ASN1.Type.Constructed
 
         #endregion
 
-        public static long aqy(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) /* Set*/
+        public static long Main(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static)
         {
             @C.OnInclude<Set_php>();
             @C.ExpectTypeDeclared<global::Sop.ASN1.Type.Structure>();
@@ -53,7 +53,7 @@ namespace Scripts.ASN1.Type.Constructed
             return 1L;
         }
 
-        public static global::Pchp.Core.PhpValue ara(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => /* Set*/ aqy(@C, @__SESSION, @this, @static);
+        public static global::Pchp.Core.PhpValue MainValue(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => Main(@C, @__SESSION, @this, @static);
     }
 
     #endregion

@@ -7,7 +7,7 @@ namespace Scripts.ASN1.Type.Primitive
     [global::Pchp.Core.ScriptAttribute("vendor/sop/asn1/lib/ASN1/Type/Primitive/CharacterString.php", 637806785310000000L)]
     public abstract class CharacterString_php
     {
-        public static long ari(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) /* CharacterString*/
+        public static long Main(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static)
         {
             @C.OnInclude<CharacterString_php>();
             @C.ExpectTypeDeclared<global::Sop.ASN1.Type.PrimitiveString>();
@@ -16,7 +16,7 @@ namespace Scripts.ASN1.Type.Primitive
             return 1L;
         }
 
-        public static global::Pchp.Core.PhpValue arj(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => /* CharacterString*/ ari(@C, @__SESSION, @this, @static);
+        public static global::Pchp.Core.PhpValue MainValue(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => Main(@C, @__SESSION, @this, @static);
     }
 
     #endregion

@@ -7,7 +7,7 @@ namespace Scripts.ASN1.Type.Primitive
     [global::Pchp.Core.ScriptAttribute("vendor/sop/asn1/lib/ASN1/Type/Primitive/GeneralString.php", 637806785310000000L)]
     public abstract class GeneralString_php
     {
-        public static long arq(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) /* GeneralString*/
+        public static long Main(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static)
         {
             @C.OnInclude<GeneralString_php>();
             @C.ExpectTypeDeclared<global::Sop.ASN1.Type.PrimitiveString>();
@@ -16,7 +16,7 @@ namespace Scripts.ASN1.Type.Primitive
             return 1L;
         }
 
-        public static global::Pchp.Core.PhpValue arr(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => /* GeneralString*/ arq(@C, @__SESSION, @this, @static);
+        public static global::Pchp.Core.PhpValue MainValue(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => Main(@C, @__SESSION, @this, @static);
     }
 
     #endregion

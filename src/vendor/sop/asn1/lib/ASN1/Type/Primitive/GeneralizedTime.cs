@@ -7,7 +7,7 @@ namespace Scripts.ASN1.Type.Primitive
     [global::Pchp.Core.ScriptAttribute("vendor/sop/asn1/lib/ASN1/Type/Primitive/GeneralizedTime.php", 637806785310000000L)]
     public abstract class GeneralizedTime_php
     {
-        public static long aro(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) /* GeneralizedTime*/
+        public static long Main(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static)
         {
             @C.OnInclude<GeneralizedTime_php>();
             @C.ExpectTypeDeclared<global::Sop.ASN1.Type.BaseTime>();
@@ -17,7 +17,7 @@ namespace Scripts.ASN1.Type.Primitive
             return 1L;
         }
 
-        public static global::Pchp.Core.PhpValue arp(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => /* GeneralizedTime*/ aro(@C, @__SESSION, @this, @static);
+        public static global::Pchp.Core.PhpValue MainValue(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => Main(@C, @__SESSION, @this, @static);
     }
 
     #endregion

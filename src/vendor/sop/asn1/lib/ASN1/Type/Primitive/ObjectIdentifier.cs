@@ -25,7 +25,7 @@ namespace Scripts.ASN1.Type.Primitive
 
         #endregion
 
-        public static long asg(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) /* ObjectIdentifier*/
+        public static long Main(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static)
         {
             @C.OnInclude<ObjectIdentifier_php>();
             @C.ExpectTypeDeclared<global::Sop.ASN1.Element>();
@@ -35,7 +35,7 @@ namespace Scripts.ASN1.Type.Primitive
             return 1L;
         }
 
-        public static global::Pchp.Core.PhpValue asi(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => /* ObjectIdentifier*/ asg(@C, @__SESSION, @this, @static);
+        public static global::Pchp.Core.PhpValue MainValue(global::Pchp.Core.Context @C, global::Pchp.Core.PhpArray @__SESSION, object @this, global::System.RuntimeTypeHandle @static) => Main(@C, @__SESSION, @this, @static);
     }
 
     #endregion

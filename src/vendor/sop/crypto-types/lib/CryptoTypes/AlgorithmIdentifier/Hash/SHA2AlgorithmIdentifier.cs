@@ -7,7 +7,7 @@ namespace Scripts.CryptoTypes.AlgorithmIdentifier.Hash
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/AlgorithmIdentifier/Hash/SHA2AlgorithmIdentifier.php", 636941252310000000L)]
     public abstract class SHA2AlgorithmIdentifier_php
     {
-        public static long axj(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
         {
             ctx.OnInclude<SHA2AlgorithmIdentifier_php>();
 
@@ -17,7 +17,7 @@ namespace Scripts.CryptoTypes.AlgorithmIdentifier.Hash
 
             return 1L;
         }
-        public static Pchp.Core.PhpValue axk(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
-            => (Pchp.Core.PhpValue)axj(ctx, locals, @this, static_type);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+            => (Pchp.Core.PhpValue)Main(ctx, locals, @this, static_type);
     }
 }

@@ -7,7 +7,7 @@ namespace Scripts.CryptoTypes.AlgorithmIdentifier.Hash
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/AlgorithmIdentifier/Hash/SHA384AlgorithmIdentifier.php", 636941252310000000L)]
     public abstract class SHA384AlgorithmIdentifier_php
     {
-        public static long axl(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
         {
             ctx.OnInclude<SHA384AlgorithmIdentifier_php>();
 
@@ -16,7 +16,7 @@ namespace Scripts.CryptoTypes.AlgorithmIdentifier.Hash
 
             return 1L;
         }
-        public static Pchp.Core.PhpValue axm(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
-            => (Pchp.Core.PhpValue)axl(ctx, locals, @this, static_type);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+            => (Pchp.Core.PhpValue)Main(ctx, locals, @this, static_type);
     }
 }

@@ -7,7 +7,7 @@ namespace Scripts.CryptoTypes.AlgorithmIdentifier.Hash
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/AlgorithmIdentifier/Hash/SHA512AlgorithmIdentifier.php", 636941252310000000L)]
     public abstract class SHA512AlgorithmIdentifier_php
     {
-        public static long axn(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
         {
             ctx.OnInclude<SHA512AlgorithmIdentifier_php>();
 
@@ -16,7 +16,7 @@ namespace Scripts.CryptoTypes.AlgorithmIdentifier.Hash
 
             return 1L;
         }
-        public static Pchp.Core.PhpValue axo(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
-            => (Pchp.Core.PhpValue)axn(ctx, locals, @this, static_type);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+            => (Pchp.Core.PhpValue)Main(ctx, locals, @this, static_type);
     }
 }

@@ -7,7 +7,7 @@ namespace Scripts.CryptoTypes.AlgorithmIdentifier.Signature
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/AlgorithmIdentifier/Signature/ECDSAWithSHA1AlgorithmIdentifier.php", 636941252310000000L)]
     public abstract class ECDSAWithSHA1AlgorithmIdentifier_php
     {
-        public static long axp(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
         {
             ctx.OnInclude<ECDSAWithSHA1AlgorithmIdentifier_php>();
 
@@ -16,7 +16,7 @@ namespace Scripts.CryptoTypes.AlgorithmIdentifier.Signature
 
             return 1L;
         }
-        public static Pchp.Core.PhpValue axq(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
-            => (Pchp.Core.PhpValue)axp(ctx, locals, @this, static_type);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+            => (Pchp.Core.PhpValue)Main(ctx, locals, @this, static_type);
     }
 }

@@ -7,7 +7,7 @@ namespace Scripts.CryptoTypes.AlgorithmIdentifier.Signature
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/AlgorithmIdentifier/Signature/ECDSAWithSHA224AlgorithmIdentifier.php", 636941252310000000L)]
     public abstract class ECDSAWithSHA224AlgorithmIdentifier_php
     {
-        public static long axr(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
         {
             ctx.OnInclude<ECDSAWithSHA224AlgorithmIdentifier_php>();
 
@@ -16,7 +16,7 @@ namespace Scripts.CryptoTypes.AlgorithmIdentifier.Signature
 
             return 1L;
         }
-        public static Pchp.Core.PhpValue axs(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
-            => (Pchp.Core.PhpValue)axr(ctx, locals, @this, static_type);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+            => (Pchp.Core.PhpValue)Main(ctx, locals, @this, static_type);
     }
 }

@@ -10,7 +10,7 @@ namespace Scripts.CryptoTypes.Asymmetric.EC
     {
         internal readonly static Pchp.Core.Reflection.RoutineInfo azf;
 
-        public static long azg(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
         {
             ctx.OnInclude<ECPublicKey_php>();
 
@@ -27,8 +27,8 @@ namespace Scripts.CryptoTypes.Asymmetric.EC
             return Sop.CryptoTypes.Asymmetric.EC.ECConversion.octetsToNumber(Operators.Context(_this), StrictConvert.ToPhpString(str, Operators.Context(_this)));
         }
 
-        public static Pchp.Core.PhpValue azi(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
-            => (Pchp.Core.PhpValue)azg(ctx, locals, @this, static_type);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+            => (Pchp.Core.PhpValue)Main(ctx, locals, @this, static_type);
 
         static ECPublicKey_php()
         {

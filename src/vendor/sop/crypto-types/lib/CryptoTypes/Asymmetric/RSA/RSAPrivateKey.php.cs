@@ -22,7 +22,7 @@ namespace Scripts.CryptoTypes.Asymmetric.RSA
             azt = Operators.AnonymousRoutine("anonymous@function", typeof(RSAPrivateKey_php)!.GetMethod("azy", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Closure), typeof(PhpValue), typeof(PhpValue) }, null)!.MethodHandle);
         }
 
-        public static long azx(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        public static long Main(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
         {
             ctx.OnInclude<RSAPrivateKey_php>();
             
@@ -40,6 +40,6 @@ namespace Scripts.CryptoTypes.Asymmetric.RSA
             return numberSite.Target.Invoke(numberSite, integer, Operators.Context(closure), new CallerTypeParam(Operators.Scope(closure)));
         }
 
-        public static PhpValue azz(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => azx(ctx, locals, @this, _);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => Main(ctx, locals, @this, _);
     }
 }

@@ -5,7 +5,7 @@ namespace Scripts.CryptoTypes.Asymmetric.RSA
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/Asymmetric/RSA/RSAPublicKey.php", 636941252310000000L)]
     public abstract class RSAPublicKey_php
     {
-        public static long baa(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        public static long Main(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
         {
             ctx.OnInclude<RSAPublicKey_php>();
             
@@ -13,6 +13,6 @@ namespace Scripts.CryptoTypes.Asymmetric.RSA
             ctx.DeclareType<global::Sop.CryptoTypes.Asymmetric.RSA.RSAPublicKey>();
             return 1;
         }
-        public static PhpValue bab(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => baa(ctx, locals, @this, _);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => Main(ctx, locals, @this, _);
     }
 }

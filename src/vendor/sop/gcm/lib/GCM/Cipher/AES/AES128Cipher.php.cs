@@ -5,7 +5,7 @@ namespace Scripts.GCM.Cipher.AES
     [Script("vendor/sop/gcm/lib/GCM/Cipher/AES/AES128Cipher.php", 636942046530000000L)]
     public abstract class AES128Cipher_php
     {
-        public static long bam(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        public static long Main(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
         {
             ctx.OnInclude<AES128Cipher_php>();
             
@@ -13,6 +13,6 @@ namespace Scripts.GCM.Cipher.AES
             ctx.DeclareType<global::Sop.GCM.Cipher.AES.AES128Cipher>();
             return 1;
         }
-        public static PhpValue ban(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bam(ctx, locals, @this, _);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => Main(ctx, locals, @this, _);
     }
 }

@@ -5,7 +5,7 @@ namespace Scripts.GCM.Cipher.AES
     [Script("vendor/sop/gcm/lib/GCM/Cipher/AES/AES192Cipher.php", 636942046530000000L)]
     public abstract class AES192Cipher_php
     {
-        public static long bao(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        public static long Main(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
         {
             ctx.OnInclude<AES192Cipher_php>();
             
@@ -13,6 +13,6 @@ namespace Scripts.GCM.Cipher.AES
             ctx.DeclareType<global::Sop.GCM.Cipher.AES.AES192Cipher>();
             return 1;
         }
-        public static PhpValue bap(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bao(ctx, locals, @this, _);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => Main(ctx, locals, @this, _);
     }
 }

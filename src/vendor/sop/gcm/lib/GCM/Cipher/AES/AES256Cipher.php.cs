@@ -5,7 +5,7 @@ namespace Scripts.GCM.Cipher.AES
     [Script("vendor/sop/gcm/lib/GCM/Cipher/AES/AES256Cipher.php", 636942046530000000L)]
     public abstract class AES256Cipher_php
     {
-        public static long baq(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        public static long Main(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
         {
             ctx.OnInclude<AES256Cipher_php>();
             
@@ -13,6 +13,6 @@ namespace Scripts.GCM.Cipher.AES
             ctx.DeclareType<global::Sop.GCM.Cipher.AES.AES256Cipher>();
             return 1;
         }
-        public static PhpValue bar(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => baq(ctx, locals, @this, _);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => Main(ctx, locals, @this, _);
     }
 }

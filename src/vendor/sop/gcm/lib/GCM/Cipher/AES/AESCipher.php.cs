@@ -5,7 +5,7 @@ namespace Scripts.GCM.Cipher.AES
     [Script("vendor/sop/gcm/lib/GCM/Cipher/AES/AESCipher.php", 636942046530000000L)]
     public abstract class AESCipher_php
     {
-        public static long bas(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        public static long Main(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
         {
             ctx.OnInclude<AESCipher_php>();
             
@@ -13,6 +13,6 @@ namespace Scripts.GCM.Cipher.AES
             ctx.DeclareType<global::Sop.GCM.Cipher.AES.AESCipher>();
             return 1;
         }
-        public static PhpValue bat(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bas(ctx, locals, @this, _);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => Main(ctx, locals, @this, _);
     }
 }

@@ -5,7 +5,7 @@ namespace Scripts.JWX.JWE.CompressionAlgorithm
     [Script("vendor/sop/jwx/lib/JWX/JWE/CompressionAlgorithm/DeflateAlgorithm.php", 637683226590000000L)]
     public abstract class DeflateAlgorithm_php
     {
-        public static long bbo(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        public static long Main(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
         {
             ctx.OnInclude<DeflateAlgorithm_php>();
             
@@ -13,6 +13,6 @@ namespace Scripts.JWX.JWE.CompressionAlgorithm
             ctx.DeclareType<global::Sop.JWX.JWE.CompressionAlgorithm.DeflateAlgorithm>();
             return 1;
         }
-        public static PhpValue bbp(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bbo(ctx, locals, @this, _);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => Main(ctx, locals, @this, _);
     }
 }

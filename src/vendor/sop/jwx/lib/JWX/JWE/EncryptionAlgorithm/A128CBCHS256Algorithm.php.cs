@@ -5,7 +5,7 @@ namespace Scripts.JWX.JWE.EncryptionAlgorithm
     [Script("vendor/sop/jwx/lib/JWX/JWE/EncryptionAlgorithm/A128CBCHS256Algorithm.php", 637683226590000000L)]
     public abstract class A128CBCHS256Algorithm_php
     {
-        public static long bbs(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
+        public static long Main(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
         {
             ctx.OnInclude<A128CBCHS256Algorithm_php>();
             
@@ -13,6 +13,6 @@ namespace Scripts.JWX.JWE.EncryptionAlgorithm
             ctx.DeclareType<global::Sop.JWX.JWE.EncryptionAlgorithm.A128CBCHS256Algorithm>();
             return 1;
         }
-        public static PhpValue bbt(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => bbs(ctx, locals, @this, _);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _) => Main(ctx, locals, @this, _);
     }
 }

@@ -7,7 +7,7 @@ namespace Scripts.JWX.JWE.EncryptionAlgorithm
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/EncryptionAlgorithm/A192GCMAlgorithm.php", 637683226590000000L)]
     public abstract class A192GCMAlgorithm_php
     {
-        public static long bby(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
             System.RuntimeTypeHandle self)
         {
             ctx.OnInclude<A192GCMAlgorithm_php>();
@@ -16,7 +16,7 @@ namespace Scripts.JWX.JWE.EncryptionAlgorithm
             ctx.DeclareType<Sop.JWX.JWE.EncryptionAlgorithm.A192GCMAlgorithm>();
             return 1;
         }
-        public static Pchp.Core.PhpValue bbz(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
-            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bby(ctx, locals, @this, self);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)Main(ctx, locals, @this, self);
     }
 }

@@ -7,7 +7,7 @@ namespace Scripts.JWX.JWE.EncryptionAlgorithm
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/EncryptionAlgorithm/A256CBCHS512Algorithm.php", 637683226590000000L)]
     public abstract class A256CBCHS512Algorithm_php
     {
-        public static long bca(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
             System.RuntimeTypeHandle self)
         {
             ctx.OnInclude<A256CBCHS512Algorithm_php>();
@@ -16,7 +16,7 @@ namespace Scripts.JWX.JWE.EncryptionAlgorithm
             ctx.DeclareType<Sop.JWX.JWE.EncryptionAlgorithm.A256CBCHS512Algorithm>();
             return 1;
         }
-        public static Pchp.Core.PhpValue bcb(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
-            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bca(ctx, locals, @this, self);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)Main(ctx, locals, @this, self);
     }
 }

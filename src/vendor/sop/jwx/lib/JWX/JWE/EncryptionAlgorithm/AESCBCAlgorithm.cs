@@ -7,7 +7,7 @@ namespace Scripts.JWX.JWE.EncryptionAlgorithm
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/EncryptionAlgorithm/AESCBCAlgorithm.php", 637683226590000000L)]
     public abstract class AESCBCAlgorithm_php
     {
-        public static long bce(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
             System.RuntimeTypeHandle self)
         {
             ctx.OnInclude<AESCBCAlgorithm_php>();
@@ -16,7 +16,7 @@ namespace Scripts.JWX.JWE.EncryptionAlgorithm
             ctx.DeclareType<Sop.JWX.JWE.EncryptionAlgorithm.AESCBCAlgorithm>();
             return 1;
         }
-        public static Pchp.Core.PhpValue bcf(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
-            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bce(ctx, locals, @this, self);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)Main(ctx, locals, @this, self);
     }
 }

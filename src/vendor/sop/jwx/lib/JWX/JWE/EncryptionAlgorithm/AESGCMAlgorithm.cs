@@ -7,7 +7,7 @@ namespace Scripts.JWX.JWE.EncryptionAlgorithm
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/EncryptionAlgorithm/AESGCMAlgorithm.php", 637683226590000000L)]
     public abstract class AESGCMAlgorithm_php
     {
-        public static long bcg(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
             System.RuntimeTypeHandle self)
         {
             ctx.OnInclude<AESGCMAlgorithm_php>();
@@ -16,7 +16,7 @@ namespace Scripts.JWX.JWE.EncryptionAlgorithm
             ctx.DeclareType<Sop.JWX.JWE.EncryptionAlgorithm.AESGCMAlgorithm>();
             return 1;
         }
-        public static Pchp.Core.PhpValue bch(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
-            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bcg(ctx, locals, @this, self);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)Main(ctx, locals, @this, self);
     }
 }

@@ -7,7 +7,7 @@ namespace Scripts.JWX.JWE.KeyAlgorithm
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/A192GCMKWAlgorithm.php", 637683226590000000L)]
     public abstract class A192GCMKWAlgorithm_php
     {
-        public static long bcs(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
             System.RuntimeTypeHandle self)
         {
             ctx.OnInclude<A192GCMKWAlgorithm_php>();
@@ -16,7 +16,7 @@ namespace Scripts.JWX.JWE.KeyAlgorithm
             ctx.DeclareType<Sop.JWX.JWE.KeyAlgorithm.A192GCMKWAlgorithm>();
             return 1;
         }
-        public static Pchp.Core.PhpValue bct(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
-            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bcs(ctx, locals, @this, self);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)Main(ctx, locals, @this, self);
     }
 }

@@ -7,7 +7,7 @@ namespace Scripts.JWX.JWE.KeyAlgorithm
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/A192KWAlgorithm.php", 637683226590000000L)]
     public abstract class A192KWAlgorithm_php
     {
-        public static long bcu(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
             System.RuntimeTypeHandle self)
         {
             ctx.OnInclude<A192KWAlgorithm_php>();
@@ -16,7 +16,7 @@ namespace Scripts.JWX.JWE.KeyAlgorithm
             ctx.DeclareType<Sop.JWX.JWE.KeyAlgorithm.A192KWAlgorithm>();
             return 1;
         }
-        public static Pchp.Core.PhpValue bcv(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
-            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bcu(ctx, locals, @this, self);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)Main(ctx, locals, @this, self);
     }
 }

@@ -7,7 +7,7 @@ namespace Scripts.JWX.JWE.KeyAlgorithm
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/A256KWAlgorithm.php", 637683226590000000L)]
     public abstract class A256KWAlgorithm_php
     {
-        public static long bcy(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
             System.RuntimeTypeHandle self)
         {
             ctx.OnInclude<A256KWAlgorithm_php>();
@@ -16,7 +16,7 @@ namespace Scripts.JWX.JWE.KeyAlgorithm
             ctx.DeclareType<Sop.JWX.JWE.KeyAlgorithm.A256KWAlgorithm>();
             return 1;
         }
-        public static Pchp.Core.PhpValue bcz(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
-            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bcy(ctx, locals, @this, self);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)Main(ctx, locals, @this, self);
     }
 }

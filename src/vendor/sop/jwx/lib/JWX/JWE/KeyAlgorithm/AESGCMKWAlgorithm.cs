@@ -7,7 +7,7 @@ namespace Scripts.JWX.JWE.KeyAlgorithm
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/AESGCMKWAlgorithm.php", 637683226590000000L)]
     public abstract class AESGCMKWAlgorithm_php
     {
-        public static long bda(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
             System.RuntimeTypeHandle self)
         {
             ctx.OnInclude<AESGCMKWAlgorithm_php>();
@@ -17,7 +17,7 @@ namespace Scripts.JWX.JWE.KeyAlgorithm
             ctx.DeclareType<Sop.JWX.JWE.KeyAlgorithm.AESGCMKWAlgorithm>();
             return 1;
         }
-        public static Pchp.Core.PhpValue bdb(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
-            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bda(ctx, locals, @this, self);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)Main(ctx, locals, @this, self);
     }
 }

@@ -7,7 +7,7 @@ namespace Scripts.JWX.JWE.KeyAlgorithm
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/AESKWAlgorithm.php", 637683226590000000L)]
     public abstract class AESKWAlgorithm_php
     {
-        public static long bdc(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
             System.RuntimeTypeHandle self)
         {
             ctx.OnInclude<AESKWAlgorithm_php>();
@@ -17,7 +17,7 @@ namespace Scripts.JWX.JWE.KeyAlgorithm
             ctx.DeclareType<Sop.JWX.JWE.KeyAlgorithm.AESKWAlgorithm>();
             return 1;
         }
-        public static Pchp.Core.PhpValue bdd(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
-            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bdc(ctx, locals, @this, self);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)Main(ctx, locals, @this, self);
     }
 }

@@ -7,14 +7,14 @@ namespace Scripts.JWX.JWE.KeyAlgorithm
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWE/KeyAlgorithm/KeyAlgorithmFactory.php", 637683226590000000L)]
     public abstract class KeyAlgorithmFactory_php
     {
-        public static long bdi(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
             System.RuntimeTypeHandle self)
         {
             ctx.OnInclude<KeyAlgorithmFactory_php>();
             ctx.DeclareType<Sop.JWX.JWE.KeyAlgorithm.KeyAlgorithmFactory>();
             return 1;
         }
-        public static Pchp.Core.PhpValue bdj(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
-            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bdi(ctx, locals, @this, self);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)Main(ctx, locals, @this, self);
     }
 }

@@ -7,7 +7,7 @@ namespace Scripts.JWX.JWK.Asymmetric
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/Asymmetric/PrivateKeyJWK.php", 637683226590000000L)]
     public abstract class PrivateKeyJWK_php
     {
-        public static long bea(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
             System.RuntimeTypeHandle self)
         {
             ctx.OnInclude<PrivateKeyJWK_php>();
@@ -16,7 +16,7 @@ namespace Scripts.JWX.JWK.Asymmetric
             ctx.DeclareType<Sop.JWX.JWK.Asymmetric.PrivateKeyJWK>();
             return 1;
         }
-        public static Pchp.Core.PhpValue beb(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
-            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)bea(ctx, locals, @this, self);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)Main(ctx, locals, @this, self);
     }
 }

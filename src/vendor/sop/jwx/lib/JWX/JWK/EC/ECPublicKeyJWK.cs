@@ -7,7 +7,7 @@ namespace Scripts.JWX.JWK.EC
     [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/EC/ECPublicKeyJWK.php", 637683226590000000L)]
     public abstract class ECPublicKeyJWK_php
     {
-        public static long beg(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+        public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
             System.RuntimeTypeHandle self)
         {
             ctx.OnInclude<ECPublicKeyJWK_php>();
@@ -16,7 +16,7 @@ namespace Scripts.JWX.JWK.EC
             ctx.DeclareType<Sop.JWX.JWK.EC.ECPublicKeyJWK>();
             return 1;
         }
-        public static Pchp.Core.PhpValue beh(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
-            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)beg(ctx, locals, @this, self);
+        public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this,
+            System.RuntimeTypeHandle self) => (Pchp.Core.PhpValue)Main(ctx, locals, @this, self);
     }
 }
