@@ -173,10 +173,10 @@ public partial class HealthDataManager
 		PhpValue pkey = default(PhpValue);
 		exportJwsKeySite.Target(exportJwsKeySite, _ctx, ref pkey_new, ref pkey);
 		PhpValue details = jwsKeyDetailsSite.Target(jwsKeyDetailsSite, _ctx, ref pkey_new);
-		PhpValue public_key1 = Operators.GetItemValue(details, (PhpValue)"key", false).GetValue().DeepCopy();
+		PhpValue public_key = Operators.GetItemValue(details, (PhpValue)"key", false).GetValue().DeepCopy();
 		return new PhpArray(2) {
 			{ new IntStringKey("private_key"), pkey.GetValue().DeepCopy() },
-			{ new IntStringKey("public_key"), public_key1.DeepCopy() }
+			{ new IntStringKey("public_key"), public_key.DeepCopy() }
 		};
 	}
 
@@ -188,10 +188,10 @@ public partial class HealthDataManager
 		PhpValue pkey = default(PhpValue);
 		exportJweKeySite.Target(exportJweKeySite, _ctx, ref pkey_new, ref pkey);
 		PhpValue details = jweKeyDetailsSite.Target(jweKeyDetailsSite, _ctx, ref pkey_new);
-		PhpValue public_key1 = Operators.GetItemValue(details, (PhpValue)"key", false).GetValue().DeepCopy();
+		PhpValue public_key = Operators.GetItemValue(details, (PhpValue)"key", false).GetValue().DeepCopy();
 		return new PhpArray(2) {
 			{ new IntStringKey("private_key"), pkey.GetValue().DeepCopy() },
-			{ new IntStringKey("public_key"), public_key1.DeepCopy() }
+			{ new IntStringKey("public_key"), public_key.DeepCopy() }
 		};
 	}
 

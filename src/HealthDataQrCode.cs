@@ -15,7 +15,7 @@ using Endroid.QrCode.Label;
 public partial class HealthDataQrCode
 {
     protected readonly Context ctx;
-    internal PhpArray arrayOfBlocks;
+    internal PhpArray _runtimeFields;
 
     [PhpHidden()]
     public HealthDataQrCode() : this(ContextExtensions.CurrentContext)

@@ -5,7 +5,7 @@ using Pchp.Core.Utilities;
 public partial class HealthDataToken
 {
     protected readonly Context ctx;
-    internal PhpArray arrayOfBlocks;
+    internal PhpArray _runtimeFields;
 
     [PhpHidden()]
     public HealthDataToken() : this(ContextExtensions.CurrentContext)

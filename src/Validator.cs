@@ -6,7 +6,7 @@ using Pchp.Library;
 public partial class Validator
 {
     protected readonly Context ctx;
-    internal PhpArray arrayOfBlocks;
+    internal PhpArray _runtimeFields;
 
     [PhpHidden()]
     public Validator() : this(ContextExtensions.CurrentContext)

@@ -6,7 +6,7 @@ using Pchp.Core.Utilities;
 namespace Scripts.JWX
 {
 	[Script("vendor/sop/jwx/.php-cs-fixer.dist.php", 637683226590000000L)]
-	public abstract class fp
+	public abstract class php_cs_fixer_dist_php
 	{
 		private static readonly CallSite<Func<CallSite, PhpValue, Context, CallerTypeParam, string, PhpValue>> inSite;
 		private static readonly CallSite<Func<CallSite, object, TargetTypeParam, Context, CallerTypeParam, PhpValue>> createSite;
@@ -16,13 +16,13 @@ namespace Scripts.JWX
 
 		public static PhpValue Main(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
 		{
-			ctx.OnInclude<fp>();
+			ctx.OnInclude<php_cs_fixer_dist_php>();
 			locals.SetItemValue(new IntStringKey("finder"), inSite.Target.Invoke((CallSite)inSite, createSite.Target.Invoke((CallSite)createSite, @this, new TargetTypeParam(ctx.GetDeclaredTypeOrThrow("PhpCsFixer\\Finder", true)), ctx, new CallerTypeParam(_)), ctx, new CallerTypeParam(_), ctx.RootPath + Operators.NormalizePath("/vendor/sop/jwx")));
 			locals.SetItemValue(new IntStringKey("config"), PhpValue.FromClass(ctx.Create(_, ctx.GetDeclaredTypeOrThrow("PhpCsFixer\\Config", true))));
 			return setFinderSite.Target.Invoke((CallSite)setFinderSite, setRulesSite.Target.Invoke((CallSite)setRulesSite, ((PhpHashtable)locals)["config"], ctx, new CallerTypeParam(_), rules.DeepCopy()), ctx, new CallerTypeParam(_), new IndirectLocal(locals, "finder"));
 		}
 
-		static fp()
+		static php_cs_fixer_dist_php()
 		{
 			createSite = CallSite<Func<CallSite, object, TargetTypeParam, Context, CallerTypeParam, PhpValue>>.Create(BinderFactory.StaticFunction(Helpers.EmptyRuntimeTypeHandle, "create", Helpers.EmptyRuntimeTypeHandle, typeof(PhpValue).TypeHandle));
 			inSite = CallSite<Func<CallSite, PhpValue, Context, CallerTypeParam, string, PhpValue>>.Create(BinderFactory.InstanceFunction("in", Helpers.EmptyRuntimeTypeHandle, typeof(PhpValue).TypeHandle));

@@ -7,7 +7,7 @@ namespace Scripts.ASN1.Type.Constructed
     {
         #region Functions
 
-        internal static readonly global::Pchp.Core.Reflection.RoutineInfo aqq = Pchp.Core.Operators.AnonymousRoutine("anonymous@function", ((global::System.Func<global::Closure, global::Sop.ASN1.Type.StringType, global::Pchp.Core.PhpString>)anonymous_function).Method.MethodHandle); // function(\ASN1\Type\StringType $el): string
+        internal static readonly global::Pchp.Core.Reflection.RoutineInfo AnonymousFunctionRoutine = Pchp.Core.Operators.AnonymousRoutine("anonymous@function", ((global::System.Func<global::Closure, global::Sop.ASN1.Type.StringType, global::Pchp.Core.PhpString>)anonymous_function).Method.MethodHandle); // function(\ASN1\Type\StringType $el): string
 
         /// <summary>
         /// Class: Sop\ASN1\Type\Constructed\ConstructedString<br/>

@@ -7,9 +7,9 @@ namespace Scripts.ASN1.Type.Constructed
     {
         #region Functions
 
-        internal static readonly Pchp.Core.Reflection.RoutineInfo aqw = Pchp.Core.Operators.AnonymousRoutine("anonymous@function", ((global::System.Func<global::Closure, global::Sop.ASN1.Element, global::Sop.ASN1.Element, long>)anonymous_function).Method.MethodHandle); // function(\ASN1\Element $a, \ASN1\Element $b): int
+        internal static readonly Pchp.Core.Reflection.RoutineInfo AnonymousFunctionRoutine = Pchp.Core.Operators.AnonymousRoutine("anonymous@function", ((global::System.Func<global::Closure, global::Sop.ASN1.Element, global::Sop.ASN1.Element, long>)anonymous_function).Method.MethodHandle); // function(\ASN1\Element $a, \ASN1\Element $b): int
 
-        internal static readonly Pchp.Core.Reflection.RoutineInfo aqx = Pchp.Core.Operators.AnonymousRoutine("anonymous@function", ((global::System.Func<global::Closure, global::Sop.ASN1.Element, global::Sop.ASN1.Element, long>)anonymous_function_der).Method.MethodHandle); // function(\ASN1\Element $a, \ASN1\Element $b): int
+        internal static readonly Pchp.Core.Reflection.RoutineInfo AnonymousFunctionDerRoutine = Pchp.Core.Operators.AnonymousRoutine("anonymous@function", ((global::System.Func<global::Closure, global::Sop.ASN1.Element, global::Sop.ASN1.Element, long>)anonymous_function_der).Method.MethodHandle); // function(\ASN1\Element $a, \ASN1\Element $b): int
 
         private static long anonymous_function(global::Closure @__closure, global::Sop.ASN1.Element a, global::Sop.ASN1.Element b)
         {

@@ -9,18 +9,18 @@ namespace Scripts.ASN1.Type.Primitive
     {
         #region php\ObjectIdentifier\Fields
 
-        private static readonly global::System.Runtime.CompilerServices.CallSite<eq<global::System.Runtime.CompilerServices.CallSite, global::Pchp.Core.Context, global::Pchp.Core.PhpValue, long, global::Pchp.Core.PhpValue>> asf = global::System.Runtime.CompilerServices.CallSite<eq<global::System.Runtime.CompilerServices.CallSite, global::Pchp.Core.Context, global::Pchp.Core.PhpValue, long, global::Pchp.Core.PhpValue>>.Create(global::Pchp.Core.Dynamic.BinderFactory.Function("Sop\\ASN1\\Type\\Primitive\\gmp_strval", "gmp_strval", typeof(Pchp.Core.PhpValue).TypeHandle));
+        private static readonly global::System.Runtime.CompilerServices.CallSite<FunctionCallWithRef<global::System.Runtime.CompilerServices.CallSite, global::Pchp.Core.Context, global::Pchp.Core.PhpValue, long, global::Pchp.Core.PhpValue>> gmpStrvalSite = global::System.Runtime.CompilerServices.CallSite<FunctionCallWithRef<global::System.Runtime.CompilerServices.CallSite, global::Pchp.Core.Context, global::Pchp.Core.PhpValue, long, global::Pchp.Core.PhpValue>>.Create(global::Pchp.Core.Dynamic.BinderFactory.Function("Sop\\ASN1\\Type\\Primitive\\gmp_strval", "gmp_strval", typeof(Pchp.Core.PhpValue).TypeHandle));
 
         #endregion
 
         #region Functions
 
-        internal static readonly global::Pchp.Core.Reflection.RoutineInfo ase = Pchp.Core.Operators.AnonymousRoutine("anonymous@function", ((global::System.Func<global::Closure, global::Pchp.Core.PhpValue, global::Pchp.Core.PhpValue>)anonymous_function).Method.MethodHandle); // function ($num)
+        internal static readonly global::Pchp.Core.Reflection.RoutineInfo AnonymousFunctionRoutine = Pchp.Core.Operators.AnonymousRoutine("anonymous@function", ((global::System.Func<global::Closure, global::Pchp.Core.PhpValue, global::Pchp.Core.PhpValue>)anonymous_function).Method.MethodHandle); // function ($num)
 
         private static global::Pchp.Core.PhpValue anonymous_function(global::Closure @__closure, global::Pchp.Core.PhpValue num)
         {
             Pchp.Core.Operators.PassValue(ref num);
-            return asf.Target.Invoke(asf, global::Pchp.Core.Operators.Context(@__closure), ref num, 10);
+            return gmpStrvalSite.Target.Invoke(gmpStrvalSite, global::Pchp.Core.Operators.Context(@__closure), ref num, 10);
         }
 
         #endregion

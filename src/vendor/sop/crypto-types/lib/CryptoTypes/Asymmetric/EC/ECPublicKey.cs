@@ -8,7 +8,7 @@ namespace Scripts.CryptoTypes.Asymmetric.EC
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/Asymmetric/EC/ECPublicKey.php", 636941252310000000L)]
     public abstract class ECPublicKey_php
     {
-        internal readonly static Pchp.Core.Reflection.RoutineInfo azf;
+        internal readonly static Pchp.Core.Reflection.RoutineInfo OctetsToNumberRoutine;
 
         public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
         {
@@ -20,7 +20,7 @@ namespace Scripts.CryptoTypes.Asymmetric.EC
             return 1L;
         }
 
-        static PhpString azh(Closure _this, PhpValue str)
+        static PhpString OctetsToNumber(Closure _this, PhpValue str)
         {
             Operators.PassValue(ref str);
             Operators.Context(_this).ExpectTypeDeclared<Sop.CryptoTypes.Asymmetric.EC.ECConversion>();
@@ -32,7 +32,7 @@ namespace Scripts.CryptoTypes.Asymmetric.EC
 
         static ECPublicKey_php()
         {
-            azf = Operators.AnonymousRoutine("anonymous@function", typeof(ECPublicKey_php).GetMethod("azh", BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Closure), typeof(PhpValue) }, null).MethodHandle);
+            OctetsToNumberRoutine = Operators.AnonymousRoutine("anonymous@function", typeof(ECPublicKey_php).GetMethod("OctetsToNumber", BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Closure), typeof(PhpValue) }, null).MethodHandle);
         }
     }
 }

@@ -9,17 +9,17 @@ namespace Scripts.CryptoTypes.Asymmetric.RSA
     [Script("vendor/sop/crypto-types/lib/CryptoTypes/Asymmetric/RSA/RSAPrivateKey.php", 636941252310000000L)]
     public abstract class RSAPrivateKey_php
     {
-        internal static readonly RoutineInfo azt;
+        internal static readonly RoutineInfo NumberAtRoutine;
         private static readonly CallSite<Func<CallSite, PhpValue, Context, CallerTypeParam, PhpValue>> numberSite;
         private static readonly CallSite<Func<CallSite, PhpValue, Context, CallerTypeParam, PhpValue>> asIntegerSite;
-        private static readonly CallSite<ew<CallSite, PhpValue, Context, CallerTypeParam, PhpValue, PhpValue>> atSite;
+        private static readonly CallSite<MethodCallWithRef<CallSite, PhpValue, Context, CallerTypeParam, PhpValue, PhpValue>> atSite;
 
         static RSAPrivateKey_php()
         {
-            atSite = CallSite<ew<CallSite, PhpValue, Context, CallerTypeParam, PhpValue, PhpValue>>.Create(BinderFactory.InstanceFunction("at", Helpers.EmptyRuntimeTypeHandle, typeof(PhpValue).TypeHandle));
+            atSite = CallSite<MethodCallWithRef<CallSite, PhpValue, Context, CallerTypeParam, PhpValue, PhpValue>>.Create(BinderFactory.InstanceFunction("at", Helpers.EmptyRuntimeTypeHandle, typeof(PhpValue).TypeHandle));
             asIntegerSite = CallSite<Func<CallSite, PhpValue, Context, CallerTypeParam, PhpValue>>.Create(BinderFactory.InstanceFunction("asInteger", Helpers.EmptyRuntimeTypeHandle, typeof(PhpValue).TypeHandle));
             numberSite = CallSite<Func<CallSite, PhpValue, Context, CallerTypeParam, PhpValue>>.Create(BinderFactory.InstanceFunction("number", Helpers.EmptyRuntimeTypeHandle, typeof(PhpValue).TypeHandle));
-            azt = Operators.AnonymousRoutine("anonymous@function", typeof(RSAPrivateKey_php)!.GetMethod("azy", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Closure), typeof(PhpValue), typeof(PhpValue) }, null)!.MethodHandle);
+            NumberAtRoutine = Operators.AnonymousRoutine("anonymous@function", typeof(RSAPrivateKey_php)!.GetMethod("NumberAt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Closure), typeof(PhpValue), typeof(PhpValue) }, null)!.MethodHandle);
         }
 
         public static long Main(Context ctx, PhpArray locals, object @this, System.RuntimeTypeHandle _)
@@ -31,7 +31,7 @@ namespace Scripts.CryptoTypes.Asymmetric.RSA
             return 1;
         }
 
-        private static PhpValue azy(Closure closure, PhpValue seq, PhpValue idx)
+        private static PhpValue NumberAt(Closure closure, PhpValue seq, PhpValue idx)
         {
             Operators.PassValue(ref seq);
             Operators.PassValue(ref idx);
