@@ -45,7 +45,7 @@ public partial class HealthDataManager
 	/// <summary>Key settings used by <c>HealthDataManager::_generateJWSKeys()</c>.</summary>
 	internal static PhpArray jwsKeySettings = new PhpArray(2) {
 		{ new IntStringKey("private_key_bits"), 2048L },
-		{ new IntStringKey("private_key_type"), (PhpValue)0 }
+		{ new IntStringKey("private_key_type"), (PhpValue)Pchp.Library.OpenSSL.OPENSSL_KEYTYPE_RSA }
 	};
 
 	/// <summary>Function <c>HealthDataManager::_generateJWSKeys()</c>.</summary>
@@ -57,7 +57,7 @@ public partial class HealthDataManager
 	/// <summary>Key settings used by <c>HealthDataManager::_generateJWEKeys()</c>.</summary>
 	internal static PhpArray jweKeySettings = new PhpArray(2) {
 		{ new IntStringKey("private_key_bits"), 2048L },
-		{ new IntStringKey("private_key_type"), (PhpValue)0 }
+		{ new IntStringKey("private_key_type"), (PhpValue)Pchp.Library.OpenSSL.OPENSSL_KEYTYPE_RSA }
 	};
 
 	/// <summary>Function <c>HealthDataManager::_generateJWEKeys()</c>.</summary>
@@ -160,7 +160,7 @@ public partial class HealthDataManager
 		}
 		else
 		{
-			throw new Pchp.Library.Spl.Exception("Invalid hospital id", 0L, (Pchp.Library.Spl.Throwable)null);
+			throw new Pchp.Library.Spl.Exception("Invalid hospital id", 0L, null);
 		}
 		return PhpValue.Null;
 	}
@@ -199,15 +199,14 @@ public partial class HealthDataManager
 	private void _setStorageDirectory(PhpValue/*!*/user_id)
 	{
 		Operators.PassValue(ref user_id);
-		PhpString.Blob phpsb;
-		phpsb = new PhpString.Blob(6);
-		phpsb.Add(Pchp.Library.PhpPath.dirname(_ctx.RootPath + Operators.NormalizePath("/src/HealthDataManager.php")));
-		phpsb.Add("/patient_qr");
-		phpsb.Add("/");
-		phpsb.Add(institution, _ctx);
-		phpsb.Add("/");
-		phpsb.Add(user_id, _ctx);
-		PhpString path = new PhpString(phpsb);
+		PhpString.Blob pathBlob = new PhpString.Blob(6);
+		pathBlob.Add(Pchp.Library.PhpPath.dirname(_ctx.RootPath + Operators.NormalizePath("/src/HealthDataManager.php")));
+		pathBlob.Add("/patient_qr");
+		pathBlob.Add("/");
+		pathBlob.Add(institution, _ctx);
+		pathBlob.Add("/");
+		pathBlob.Add(user_id, _ctx);
+		PhpString path = new PhpString(pathBlob);
 		if (!Pchp.Library.PhpPath.file_exists(_ctx, Pchp.Core.Convert.ToString(path, _ctx)))
 		{
 			Pchp.Library.PhpDirectory.mkdir(_ctx, Pchp.Core.Convert.ToString(path, _ctx), 511, true, (PhpResource)null);
@@ -245,7 +244,7 @@ public partial class HealthDataManager
 		}
 		catch (GuzzleHttp.Exception.ServerException e)
 		{
-			PhpValue error_response = PhpValue.FromClass(((GuzzleHttp.Exception.BadResponseException)e).getResponse());
+			PhpValue error_response = PhpValue.FromClass(e.getResponse());
 			PhpValue error_body = (PhpValue)new PhpString(Pchp.Core.Convert.ToPhpString(((Psr.Http.Message.ResponseInterface)error_response.Object).getBody(), _ctx));
 			PhpValue decoded_error = Pchp.Library.JsonSerialization.json_decode(_ctx, Pchp.Core.Convert.ToPhpString(error_body, _ctx), false);
 			PhpValue row_not_found = (PhpValue)Pchp.Library.Strings.str_contains(Pchp.Library.Strings.strtolower(rowCheckMessageSite.Target(rowCheckMessageSite, decoded_error, _ctx)), "row not found");
@@ -257,11 +256,11 @@ public partial class HealthDataManager
 			{
 				if (row_not_found.ToBoolean())
 				{
-					throw new Pchp.Library.Spl.Exception("Keys not found", 0L, (Pchp.Library.Spl.Throwable)null);
+					throw new Pchp.Library.Spl.Exception("Keys not found", 0L, null);
 				}
 				else
 				{
-					throw new Pchp.Library.Spl.Exception(serverErrorMessageSite.Target(serverErrorMessageSite, decoded_error, _ctx), 0L, (Pchp.Library.Spl.Throwable)null);
+					throw new Pchp.Library.Spl.Exception(serverErrorMessageSite.Target(serverErrorMessageSite, decoded_error, _ctx), 0L, null);
 				}
 			}
 		}
@@ -276,7 +275,7 @@ public partial class HealthDataManager
 		{
 			if (!createValidateSite.Target(createValidateSite, validator_instance, _ctx, ref user_id))
 			{
-				throw new Pchp.Library.Spl.Exception("Invalid patient id", 0L, (Pchp.Library.Spl.Throwable)null);
+				throw new Pchp.Library.Spl.Exception("Invalid patient id", 0L, null);
 			}
 			PhpArray pem_list = _generateJWEKeys();
 			PhpString.Blob url = new PhpString.Blob(2);
@@ -294,7 +293,7 @@ public partial class HealthDataManager
 		}
 		catch (GuzzleHttp.Exception.ServerException)
 		{
-			throw new Pchp.Library.Spl.Exception("Error Saving Encryption Key Pair", 0L, (Pchp.Library.Spl.Throwable)null);
+			throw new Pchp.Library.Spl.Exception("Error Saving Encryption Key Pair", 0L, null);
 		}
 		return PhpValue.Null;
 	}
@@ -305,7 +304,7 @@ public partial class HealthDataManager
 		Operators.PassValue(ref user_id);
 		if (!qrValidateSite.Target(qrValidateSite, validator_instance, _ctx, ref user_id))
 		{
-			throw new Pchp.Library.Spl.Exception("Invalid patient id", 0L, (Pchp.Library.Spl.Throwable)null);
+			throw new Pchp.Library.Spl.Exception("Invalid patient id", 0L, null);
 		}
 		try
 		{
@@ -325,7 +324,7 @@ public partial class HealthDataManager
 		}
 		catch (Pchp.Library.Spl.Exception e)
 		{
-			throw new Pchp.Library.Spl.Exception(e.getMessage(), 0L, (Pchp.Library.Spl.Throwable)null);
+			throw new Pchp.Library.Spl.Exception(e.getMessage(), 0L, null);
 		}
 	}
 
@@ -335,7 +334,7 @@ public partial class HealthDataManager
 		Operators.PassValue(ref user_id);
 		if (!getValidateSite.Target(getValidateSite, validator_instance, _ctx, ref user_id))
 		{
-			throw new Pchp.Library.Spl.Exception("Invalid patient id", 0L, (Pchp.Library.Spl.Throwable)null);
+			throw new Pchp.Library.Spl.Exception("Invalid patient id", 0L, null);
 		}
 		try
 		{
@@ -356,7 +355,7 @@ public partial class HealthDataManager
 		}
 		catch (Pchp.Library.Spl.Exception e)
 		{
-			throw new Pchp.Library.Spl.Exception(e.getMessage(), 0L, (Pchp.Library.Spl.Throwable)null);
+			throw new Pchp.Library.Spl.Exception(e.getMessage(), 0L, null);
 		}
 	}
 
@@ -383,7 +382,7 @@ public partial class HealthDataManager
 			PhpValue response = getResponseSite.Target(getResponseSite, e, _ctx);
 			PhpValue body = (PhpValue)new PhpString(Pchp.Core.Convert.ToPhpString(deleteGetBodySite.Target(deleteGetBodySite, response, _ctx), _ctx));
 			PhpValue decoded_response = Pchp.Library.JsonSerialization.json_decode(_ctx, Pchp.Core.Convert.ToPhpString(body, _ctx), false);
-			throw new Pchp.Library.Spl.Exception(deleteErrorMessageSite.Target(deleteErrorMessageSite, decoded_response, _ctx), 0L, (Pchp.Library.Spl.Throwable)null);
+			throw new Pchp.Library.Spl.Exception(deleteErrorMessageSite.Target(deleteErrorMessageSite, decoded_response, _ctx), 0L, null);
 		}
 		return PhpValue.Null;
 	}

@@ -8,8 +8,6 @@ using Endroid.QrCode.ErrorCorrectionLevel;
 using Endroid.QrCode.RoundBlockSizeMode;
 using Endroid.QrCode.Color;
 using Endroid.QrCode.Writer.Result;
-using Endroid.QrCode.Logo;
-using Endroid.QrCode.Label;
 
 [PhpType("HealthDataQrCode", "src/HealthDataQrCode.php")]
 public partial class HealthDataQrCode
@@ -168,7 +166,7 @@ public partial class HealthDataQrCode
         ctx.ExpectTypeDeclared<Color>();
         qrCode = qrCode.setBackgroundColor(new Color(ctx, 255L, 255L, 255L, 0L));
 
-        ResultInterface result = writer.write((QrCodeInterface)qrCode, (LogoInterface)null, (LabelInterface)null, PhpArray.Empty);
+        ResultInterface result = writer.write(qrCode, null, null, PhpArray.Empty);
         result.saveToFile(StrictConvert.ToPhpString(file_path, ctx));
         return PhpValue.Null;
     }

@@ -52,7 +52,7 @@ public partial class HealthDataToken
         PhpValue secret = Pchp.Library.Environment.getenv(ctx, "JWT_SECRET");
         if (!Convert.ToBoolean(secret))
         {
-            throw new Pchp.Library.Spl.Exception("JWT secret not set", 0L, (Pchp.Library.Spl.Throwable)null);
+            throw new Pchp.Library.Spl.Exception("JWT secret not set", 0L, null);
         }
         Sop.JWX.JWS.Algorithm.HS256Algorithm algorithm = new Sop.JWX.JWS.Algorithm.HS256Algorithm(ctx, Convert.ToPhpString(secret, ctx));
 
