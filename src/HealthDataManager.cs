@@ -377,7 +377,7 @@ public partial class HealthDataManager
 				{ new IntStringKey("form_params"), (PhpValue)form_params }
 			});
 		}
-		catch (Pchp.Library.Spl.Exception e)
+		catch (GuzzleHttp.Exception.BadResponseException e)
 		{
 			PhpValue response = getResponseSite.Target(getResponseSite, e, _ctx);
 			PhpValue body = (PhpValue)new PhpString(Pchp.Core.Convert.ToPhpString(deleteGetBodySite.Target(deleteGetBodySite, response, _ctx), _ctx));
